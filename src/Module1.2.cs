@@ -57,7 +57,7 @@ internal partial class Module1
     /// Dialog resource IDs are 16-bit, so only the low 16 bits of nIDTemplate reach the template
     /// lookup.
     /// </summary>
-    internal static unsafe int CreateDialogFromTemplate(CDialog* dialog, uint nIDTemplate, CWnd* pParentWnd) => CreateDialogFromTemplate(dialog, (ulong)(ushort)nIDTemplate, pParentWnd);
+    internal static unsafe int CreateDialogFromTemplate(CDialog* dialog, uint nIDTemplate, CWnd* pParentWnd) => CreateDialogFromTemplate(dialog, (char*)(ushort)nIDTemplate, pParentWnd);
 
     internal static unsafe void DumpObject(CObject* self, CDumpContext* dc)
     {
@@ -670,7 +670,7 @@ internal partial class Module1
         // recount the length up to the terminator PathRemoveFileSpecW wrote. The string must not
         // be used between the two calls.
         int result = PathRemoveFileSpecW(GetStringBuffer((ATL.CharUnit*)path, GetStringLength((ATL.CharUnit*)path)));
-        ReleaseStringBuffer((ATL.CharUnit*)path, -1);
+        StringReleaseBuffer((ATL.CharUnit*)path, -1);
         return result;
     }
 

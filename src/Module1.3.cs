@@ -432,7 +432,7 @@ internal partial class Module1
     {
         long nIDResource2 = (long)((ulong)((ushort)nIDResource));
         // Resource type 2 is passed to AfxFindResourceHandle when the bitmap is looked up.
-        return kap((CGdiObject*)((void*)bitmap), (void*)LoadBitmapW(AfxFindResourceHandle(nIDResource2, 2L), nIDResource2));
+        return kap((CGdiObject*)((void*)bitmap), (void*)LoadBitmapW(AfxFindResourceHandle((char*)nIDResource2, (char*)2L), (char*)nIDResource2));
     }
 
     internal unsafe static void* AllocateRaw(ulong nSize)
@@ -1424,7 +1424,7 @@ internal partial class Module1
         // The resource ID is cut to its low 16 bits, and the menu is looked up with resource type
         // 4.
         long nIDResource2 = (long)((ulong)((ushort)nIDResource));
-        return kfi(menu, LoadMenuW(AfxFindResourceHandle(nIDResource2, 4L), nIDResource2));
+        return kfi(menu, LoadMenuW(AfxFindResourceHandle((char*)nIDResource2, (char*)4L), (char*)nIDResource2));
     }
 
     /// <summary>

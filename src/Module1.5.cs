@@ -593,7 +593,7 @@ internal unsafe partial class Module1 {
         }
         // Makes an independent copy with the same byte length, so embedded nulls and odd byte
         // counts survive; an empty wrapper yields null rather than an empty string.
-        return Module1.SysAllocStringByteLen(bstr, Module1.SysStringByteLen(bstr));
+        return Module1.SysAllocStringByteLen((sbyte*)bstr, Module1.SysStringByteLen(bstr));
     }
 
     [return: MarshalAs(UnmanagedType.U1)]

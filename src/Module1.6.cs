@@ -9,6 +9,7 @@ using System.Threading;
 using ATL;
 using licenses;
 using Reporting;
+using g;
 using std;
 
 internal partial class Module1
@@ -39,7 +40,7 @@ internal partial class Module1
 	/// </summary>
 	internal unsafe static void* DeleteMessageStartLine(CWebAlertsDlg.MessageStartLine* a, uint A_0)
 	{
-		Module1.FreeMessageItemHandle((NativeHandleBlock*)a);
+		Module1.FreeMessageItemHandle((aid*)a);
 		bool flag = (A_0 & 1u) != 0u;
 		if (flag)
 		{
@@ -205,7 +206,7 @@ internal partial class Module1
 		bool flag = num != 0ul;
 		if (flag)
 		{
-			Module1.CloseHandle(num);
+			Module1.CloseHandle((void*)num);
 			*(long*)handle = 0L;
 		}
 	}
@@ -683,7 +684,7 @@ internal partial class Module1
 	[DebuggerStepThrough]
 	internal unsafe static ValueType GetStoredValue()
 	{
-		bool flag = Module1.PointerStore != 0L;
+		bool flag = Module1.PointerStore != null;
 		ValueType result;
 		if (flag)
 		{
@@ -701,7 +702,7 @@ internal partial class Module1
 	[DebuggerStepThrough]
 	internal unsafe static void SetStoredValue(object value)
 	{
-		Module1.PointerStore = 0L;
+		Module1.PointerStore = null;
 		Module1.jwe(value);
 	}
 
