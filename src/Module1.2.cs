@@ -51,7 +51,7 @@ internal partial class Module1
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool AreStringsEqual(ATL.BdItem* str1, ATL.BdItem* str2) => CompareString(str1, GetStringData((ATL.CharUnit*)str2)) != 0;
+    internal static unsafe bool AreStringsEqual(ATL.BdItem* str1, ATL.BdItem* str2) => CompareString(str1, GetStringData((ATL.CharUnit*)str2)) == 0;
 
     /// <summary>
     /// Dialog resource IDs are 16-bit, so only the low 16 bits of nIDTemplate reach the template
