@@ -261,6 +261,7 @@ internal partial class Module1
     /// This is sized delete. The second argument must be the same byte count that was allocated, or
     /// the allocator may release the wrong amount.
     /// </summary>
+    [DllImport("licenses_native", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
     internal unsafe static extern void delete(void* p0, ulong p1);
@@ -1042,6 +1043,7 @@ internal partial class Module1
     [SuppressUnmanagedCodeSecurity]
     internal unsafe static extern StdPointerCell* GetServerListHead(LicenseUtils* p0);
 
+    [DllImport("licenses_native", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
     [return: MarshalAs(UnmanagedType.U1)]
@@ -2428,6 +2430,7 @@ internal partial class Module1
     [SuppressUnmanagedCodeSecurity]
     internal unsafe static extern void* LocalFree(void* p0);
 
+    [DllImport("licenses_native", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
     internal static extern void _com_issue_error(int p0);

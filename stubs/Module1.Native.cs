@@ -24,10 +24,13 @@ internal partial class Module1
 
     internal static bool gcf;
 
-    /// <summary>Begin, end and capacity of the module's exit list, encoded as _initatexit_m stores them.</summary>
-    internal static unsafe delegate*<void>* gdz;
+    /// <summary>
+    /// Begin, end and capacity of the module's exit list, encoded as _initatexit_m stores them.
+    /// Typed void*, since Mono cannot compile code that touches a pointer to a function pointer.
+    /// </summary>
+    internal static unsafe void* gdz;
 
-    internal static unsafe delegate*<void>* ged;
+    internal static unsafe void* ged;
 
     internal static ulong gea;
 
@@ -37,8 +40,7 @@ internal partial class Module1
     private static unsafe void ShowHelp(void* dialog) => HelpShownFor = dialog;
 
     // Memory: operator new and delete, and the 32-byte aligned path that blocks of 4096 bytes and
-    // more take. The aligned block keeps the address that operator new returned just before it,
-    // where the sized delete of the native stand-in finds it.
+    // more take, which keeps the address that operator new returned just before the block.
     internal static unsafe void* AllocateMemory(ulong size) => @new(size);
 
     internal static unsafe void* AllocateLargeBlock(ulong size)
@@ -107,8 +109,8 @@ internal partial class Module1
     // The C runtime's per-module exit list.
     internal static unsafe int _atexit_m(delegate*<void> function)
     {
-        var begin = (delegate*<void>*)DecodePointer(gdz);
-        var end = (delegate*<void>*)DecodePointer(ged);
+        var begin = (void**)DecodePointer(gdz);
+        var end = (void**)DecodePointer(ged);
         if (begin == null)
         {
             return -1;
@@ -116,36 +118,35 @@ internal partial class Module1
         ulong count = (ulong)(end - begin);
         if (count == gea)
         {
-            IntPtr grown = Marshal.ReAllocHGlobal((IntPtr)begin, (IntPtr)(long)(gea * 2ul * 8ul));
-            begin = (delegate*<void>*)grown;
+            begin = (void**)Marshal.ReAllocHGlobal((IntPtr)begin, (IntPtr)(long)(gea * 2ul * 8ul));
             end = begin + count;
             gea *= 2ul;
         }
-        *end = (delegate*<void>)EncodePointer(function);
-        gdz = (delegate*<void>*)EncodePointer(begin);
-        ged = (delegate*<void>*)EncodePointer(end + 1);
+        *end = EncodePointer(function);
+        gdz = EncodePointer(begin);
+        ged = EncodePointer(end + 1);
         return 0;
     }
 
     /// <summary>Runs the exit list newest first, each entry once, then frees it.</summary>
     internal static unsafe void _exit_callback()
     {
-        var begin = (delegate*<void>*)DecodePointer(gdz);
+        var begin = (void**)DecodePointer(gdz);
         if (begin == null)
         {
             return;
         }
-        for (var entry = (delegate*<void>*)DecodePointer(ged) - 1; entry >= begin; entry--)
+        for (var entry = (void**)DecodePointer(ged) - 1; entry >= begin; entry--)
         {
             var function = (delegate*<void>)DecodePointer(*entry);
-            *entry = (delegate*<void>)EncodePointer(null);
+            *entry = EncodePointer(null);
             if (function != null)
             {
                 function();
             }
         }
         Marshal.FreeHGlobal((IntPtr)begin);
-        gdz = ged = (delegate*<void>*)EncodePointer(null);
+        gdz = ged = EncodePointer(null);
         gea = 0ul;
     }
 
