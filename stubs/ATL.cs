@@ -1,6 +1,5 @@
 // Stand-in for the ATL types that the module names (CString, CTime, the string manager and the
 // template instances behind them). The real ATL is native code that is not here.
-using System.Runtime.InteropServices;
 
 namespace ATL
 {

@@ -1,7 +1,6 @@
 // Stand-in for the C runtime and C++/CLI start-up types that the module names.
 using System;
 using System.Collections.Generic;
-using System.Runtime.InteropServices;
 
 internal struct StdBufferPointer { }
 internal struct StdContainerBase { }
@@ -14,11 +13,11 @@ internal struct _s__ThrowInfo { }
 internal struct tm { }
 internal struct _EXCEPTION_POINTERS { }
 
-internal enum __scrt_native_startup_state { uninitialized, initializing, initialized }
+internal enum __scrt_native_startup_state { uninitialized }
 
 namespace g
 {
-    internal enum Progress { NotStarted, Started, Finished }
+    internal enum Progress { NotStarted }
 }
 
 namespace Reporting
@@ -42,10 +41,7 @@ namespace Reporting
     {
         internal ModuleLoadExceptionHandlerException(string message, Exception innerException, Exception nestedException) : base(message, innerException)
         {
-            NestedException = nestedException;
         }
-
-        internal Exception NestedException { get; }
     }
 
     /// <summary>

@@ -1,5 +1,4 @@
 // Stand-in for the MFC classes that the module names. MFC is native code that is not here.
-using System.Runtime.InteropServices;
 
 internal struct AFX_MODULE_STATE { }
 internal struct AFX_MSGMAP { }

@@ -206,7 +206,10 @@ internal partial class Module1
 
     internal static void jud() => ReleaseCrtExitState();
 
-    internal static void jcw() => InitStaticStringManagerDefault();
+    /// <summary>Releases ATL's managed class factories; there are none without COM.</summary>
+    internal static void jcw()
+    {
+    }
 
     internal static void jdd()
     {

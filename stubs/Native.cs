@@ -1,6 +1,5 @@
 // Stand-in for the native half of this module (its MFC dialogs, licence lists, profiles and
 // helpers), which is C++ that is not here. Only what the managed half reads is declared.
-using System.Runtime.InteropServices;
 
 internal struct CChangePasswordDlg { }
 internal struct CCommuteLicenseDlg { }
@@ -69,6 +68,7 @@ internal struct CXmlParser { }
 internal struct ClsDate { }
 internal enum ClsDialogType { }
 internal enum ClsProduct { }
+[System.Flags]
 internal enum ClsShowError { }
 internal struct ConfigureDefinedServerDlg { }
 internal struct ConfigureServerDetails { }

@@ -1,5 +1,4 @@
 // Stand-in for the Sentinel RMS client structs that the module names.
-using System.Runtime.InteropServices;
 
 internal struct commuter_info_struct { }
 internal struct feature_info_struct { }

@@ -1,7 +1,6 @@
 // Stand-in for the C++ standard library containers, iterators and tags that the module names.
 // The real ones are native template instances; here they are plain structs that the module's own
 // code reads through pointers.
-using System.Runtime.InteropServices;
 
 namespace std
 {

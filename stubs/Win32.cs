@@ -1,5 +1,4 @@
 // Stand-in for the Win32 and COM structs and handle types that the module names.
-using System.Runtime.InteropServices;
 
 internal struct CHARFORMAT2W { }
 internal struct HBITMAP__ { }

@@ -24,9 +24,11 @@ public unsafe class ModuleTests
     {
         var small = (ulong)Module1.AllocateListBuffer24(null, 170ul);
         var large = (ulong)Module1.AllocateListBuffer24(null, 171ul);
+        ulong block = ((ulong*)large)[-1];
         Assert.Equal(0ul, large % 32ul);
+        Assert.InRange(large - block, 8ul, 39ul);
         Module1.FreeMemory((void*)small);
-        Module1.FreeMemory((void*)((ulong*)large)[-1]);
+        Module1.FreeMemory((void*)block);
     }
 
     [Fact]
