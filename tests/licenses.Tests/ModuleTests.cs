@@ -88,6 +88,22 @@ public unsafe class ModuleTests
     }
 
     [Fact]
+    public void PathBuffersHoldMaxPathAndDropTheirFileSpec()
+    {
+        char* buffer = stackalloc char[260];
+        fixed (char* path = "C:\\Licenses\\profile.xml")
+        {
+            Assert.Equal(0, Module1.CopyPathBuffer((d.qe*)buffer, path));
+        }
+        Assert.NotEqual(0, Module1.RemoveFileSpec(buffer));
+        Assert.Equal("C:\\Licenses", new string(buffer));
+        fixed (char* tooLong = new string('a', 260))
+        {
+            Assert.Equal(34, Module1.CopyPathBuffer((d.qe*)buffer, tooLong));
+        }
+    }
+
+    [Fact]
     public void NegativeOleDatesAreMirroredAroundTheirWholeDay()
     {
         Assert.Equal(-0.75, Module1.NormalizeOleDateCeil(-1.25));
