@@ -613,6 +613,7 @@ internal partial class Module1
     [SuppressUnmanagedCodeSecurity]
     internal unsafe static extern CLicenseList* ProfileGetTakenLicenses(CLicenseProfile* p0, CLicenseList* p1);
 
+    [DllImport("licenses_native", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
     [return: MarshalAs(UnmanagedType.U1)]
@@ -1221,11 +1222,12 @@ internal partial class Module1
     [SuppressUnmanagedCodeSecurity]
     internal unsafe static extern int StringLength(char* p0);
 
-    [DllImport("licenses_native", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+    [DllImport("licenses_native", EntryPoint = "AssignStringChars", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal unsafe static extern BdItem* AssignString(BdItem* p0, char* p1);
 
+    [DllImport("licenses_native", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
     [return: MarshalAs(UnmanagedType.U1)]
@@ -1673,6 +1675,7 @@ internal partial class Module1
     [SuppressUnmanagedCodeSecurity]
     internal static extern void ModuleShutdown();
 
+    [DllImport("licenses_native", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
     internal unsafe static extern void DestroyMutex(LicMutex* p0);
@@ -1896,6 +1899,7 @@ internal partial class Module1
     [SuppressUnmanagedCodeSecurity]
     internal unsafe static extern BdItem* AppendString(BdItem* p0, sbyte* p1);
 
+    [DllImport("licenses_native", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
     internal unsafe static extern void DestroyTicket(CRmsTicket* p0);
@@ -2164,6 +2168,7 @@ internal partial class Module1
     [SuppressUnmanagedCodeSecurity]
     internal unsafe static extern long WindowDefProc(CWnd* p0, uint p1, ulong p2, long p3);
 
+    [DllImport("licenses_native", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
     internal unsafe static extern int InitCriticalSection(_RTL_CRITICAL_SECTION* p0, uint p1, uint p2);

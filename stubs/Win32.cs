@@ -19,7 +19,7 @@ internal struct _variant_t { }
 internal struct tagHELPINFO { }
 internal struct tagMSG { }
 internal struct tagNMHDR { }
-internal struct tagPOINT { }
+internal struct tagPOINT { internal int x; internal int y; }
 internal struct tagRECT { }
 internal struct tagSIZE { }
 internal struct tagTEXTMETRICW { }

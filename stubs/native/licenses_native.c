@@ -2,8 +2,8 @@
  * Stand-in for the native half of the licenses module and the Windows libraries it links
  * (MFC, ATL, the C++ runtime, KERNEL32, OLEAUT32, SHLWAPI, USER32, GDI32 and the Sentinel RMS
  * client). Only the imports that managed bodies call are here. Memory, strings, paths, files,
- * time and BSTRs do their real work; there are no windows, resources or licence servers, so
- * those calls report that nothing was found. MFC's throwing helpers raise a managed exception
+ * time, OLE dates, BSTRs and the comparison of licence options do their real work; there are no
+ * windows, resources, archives or licence servers, so those calls report that nothing was found. MFC's throwing helpers raise a managed exception
  * in the caller through the Mono runtime that loads this library. Functions the C library
  * already exports under the same name (free, abort) are found there.
  */
@@ -247,20 +247,104 @@ int32_t VariantCopy(void *dest, const void *src)
     return 0;
 }
 
-/* A CString holds a pointer to its characters; null is the empty string. */
+/* ATL CString: a pointer to its characters, made by operator new; null is the empty string. */
+static const wchar16 empty_string[1];
+
+static void assign_chars(wchar16 **dest, const wchar16 *src)
+{
+    wchar16 *copy = NULL;
+    if (src) {
+        size_t n = (wlen(src) + 1) * sizeof(wchar16);
+        copy = memcpy(new(n), src, n);
+    }
+    free(*dest);
+    *dest = copy;
+}
+
 void *AssignString(wchar16 **dest, wchar16 *const *src)
 {
-    if (dest != src) {
-        wchar16 *copy = NULL;
-        if (*src) {
-            size_t n = (wlen(*src) + 1) * sizeof(wchar16);
-            copy = memcpy(new(n), *src, n);
-        }
-        free(*dest);
-        *dest = copy;
-    }
+    if (dest != src)
+        assign_chars(dest, *src);
     return dest;
 }
+
+void *AssignStringChars(wchar16 **dest, const wchar16 *src)
+{
+    assign_chars(dest, src);
+    return dest;
+}
+
+void *ConstructString(wchar16 **dest, wchar16 *const *src)
+{
+    *dest = NULL;
+    return AssignString(dest, src);
+}
+
+void DestroyString(wchar16 **s)
+{
+    free(*s);
+    *s = NULL;
+}
+
+const wchar16 *StringGetString(wchar16 *const *s) { return *s ? *s : empty_string; }
+int32_t StringGetLength(wchar16 *const *s) { return (int32_t)wlen(StringGetString(s)); }
+uint8_t StringIsEmpty(wchar16 *const *s) { return !StringGetString(s)[0]; }
+
+int32_t StringCompare(wchar16 *const *s, const wchar16 *other)
+{
+    const wchar16 *a = StringGetString(s);
+    while (*a && *a == *other) {
+        a++;
+        other++;
+    }
+    return (*a > *other) - (*a < *other);
+}
+
+/* The buffer holds at least min_length characters and the terminator. */
+wchar16 *StringGetBuffer(wchar16 **s, int32_t min_length)
+{
+    int32_t n = StringGetLength(s);
+    wchar16 *p = realloc(*s, ((size_t)(min_length > n ? min_length : n) + 1) * sizeof(wchar16));
+    if (!p)
+        raise_managed("System", "OutOfMemoryException", "CString buffer");
+    p[n] = 0;
+    return *s = p;
+}
+
+/* -1 keeps the length up to the terminator. */
+void StringReleaseBuffer(wchar16 **s, int32_t new_length)
+{
+    if (*s && new_length >= 0)
+        (*s)[new_length] = 0;
+}
+
+/* OLE date: days since 1899-12-30, the time of day as the fraction, away from zero before it. */
+typedef struct { uint16_t year, month, day_of_week, day, hour, minute, second, milliseconds; } SYSTEMTIME;
+
+static int32_t is_leap(int32_t y) { return (y % 4 == 0 && y % 100 != 0) || y % 400 == 0; }
+
+static int32_t days_since_year_one(int32_t y, int32_t m, int32_t d)
+{
+    static const int32_t before_month[12] = { 0, 31, 59, 90, 120, 151, 181, 212, 243, 273, 304, 334 };
+    int32_t p = y - 1;
+    return p * 365 + p / 4 - p / 100 + p / 400 + before_month[m - 1] + (is_leap(y) && m > 2) + d - 1;
+}
+
+int32_t SystemTimeToVariantTime(const SYSTEMTIME *t, double *date)
+{
+    static const uint8_t month_days[12] = { 31, 29, 31, 30, 31, 30, 31, 31, 30, 31, 30, 31 };
+    if (t->year < 100 || t->year > 9999 || t->month < 1 || t->month > 12 || t->day < 1
+        || t->day > month_days[t->month - 1] - (t->month == 2 && !is_leap(t->year)) || t->hour > 23 || t->minute > 59 || t->second > 59)
+        return 0;
+    int32_t days = days_since_year_one(t->year, t->month, t->day) - days_since_year_one(1899, 12, 30);
+    double time = (t->hour * 3600 + t->minute * 60 + t->second) / 86400.0;
+    *date = days < 0 ? days - time : days + time;
+    return 1;
+}
+
+/* The module's licence options compare by their value, the int at offset 0. */
+uint8_t LicenseOptionLess(const int32_t *x, const int32_t *y) { return *x < *y; }
+uint8_t LicenseOptionEquals(const int32_t *x, const int32_t *y) { return *x == *y; }
 
 /* std::exception_ptr: 16 bytes that are copied and cleared. No native exception lives here. */
 void __ExceptionPtrCopy(void *dest, const void *src) { memmove(dest, src, 16); }
@@ -291,3 +375,21 @@ int32_t MessageBoxW(void *window, const wchar16 *text, const wchar16 *caption, u
     free(c);
     return 1;
 }
+
+int32_t WindowMessageBox(void *window, const wchar16 *text, const wchar16 *caption, uint32_t type) { return MessageBoxW(NULL, text, caption, type); }
+int32_t DialogOnInitDialog(void *dialog) { return 0; }
+void DialogOnOK(void *dialog) { }
+void DestroyWindowObject(void *window) { }
+int64_t WindowDefProc(void *window, uint32_t message, uint64_t wparam, int64_t lparam) { return 0; }
+uint32_t WindowGetStyle(void *window) { return 0; }
+void *GdiFromHandle(void *handle) { return NULL; }
+int32_t GdiAttach(void *object, void *handle) { return handle != NULL; }
+int32_t MenuAttach(void *menu, void *handle) { return handle != NULL; }
+void DestroyMfcList(void *list) { }
+void UIntArraySetSize(void *array, int64_t size, int64_t grow_by) { }
+uint32_t ArchiveRead(void *archive, void *buffer, uint32_t count) { return 0; }
+
+/* The native half's mutex, RMS ticket and critical section hold nothing here. */
+void DestroyMutex(void *mutex) { }
+void DestroyTicket(void *ticket) { }
+int32_t InitCriticalSection(void *section, uint32_t spin_count, uint32_t flags) { return 1; }

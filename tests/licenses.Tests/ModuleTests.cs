@@ -103,6 +103,58 @@ public unsafe class ModuleTests
         }
     }
 
+    private static BdItem* CString(long* slot, string text)
+    {
+        fixed (char* chars = text)
+        {
+            return (BdItem*)Module1.AssignServerPath((PathString*)slot, chars);
+        }
+    }
+
+    [Fact]
+    public void CStringsCompareAsTheirCharactersAndTheirPathLosesItsFileSpec()
+    {
+        long a = 0L, b = 0L, c = 0L, empty = 0L;
+        CString(&a, "alpha");
+        CString(&b, "alpha");
+        CString(&c, "beta");
+        Assert.True(Module1.AreStringsEqual((BdItem*)&a, (BdItem*)&b));
+        Assert.False(Module1.AreStringsEqual((BdItem*)&a, (BdItem*)&c));
+        Assert.True(Module1.CompareStringLess((BdItem*)&a, (BdItem*)&c));
+        Assert.False(Module1.CompareStringLess((BdItem*)&c, (BdItem*)&a));
+        Assert.False(Module1.CompareStringLess((BdItem*)&a, (BdItem*)&b));
+        Assert.True(Module1.IsServerNameValid((BdItem*)&a));
+        Assert.False(Module1.IsServerNameValid(CString(&empty, "")));
+
+        CString(&a, "C:\\Licenses\\server.lic");
+        Assert.NotEqual(0, Module1.RemoveServerFileSpec((PathString*)&a));
+        Assert.Equal("C:\\Licenses", new string(Module1.GetStringData((CharUnit*)&a)));
+        Assert.Equal(11, Module1.GetStringLength((CharUnit*)&a));
+        Module1.ReleaseServerString((PathString*)&a);
+        Assert.Equal(0L, a);
+    }
+
+    [Fact]
+    public void SystemTimesBecomeOleDatesAndNonDatesFail()
+    {
+        ushort* time = stackalloc ushort[8] { 2026, 12, 6, 19, 12, 0, 0, 0 };
+        double date = 0.0;
+        Assert.NotEqual(0, Module1.ConvertSystemTimeToOleDate((COleDateTime*)&date, (_SYSTEMTIME*)time));
+        Assert.Equal(46375.5, date);
+        time[1] = 13;
+        Assert.Equal(0, Module1.ConvertSystemTimeToOleDate((COleDateTime*)&date, (_SYSTEMTIME*)time));
+    }
+
+    [Fact]
+    public void LicenseOptionsOrderAndMatchByTheirValue()
+    {
+        int one = 1, two = 2, alsoOne = 1;
+        Assert.True(Module1.CompareLicenseOptions(null, (CLicenseOption*)&one, (CLicenseOption*)&two));
+        Assert.False(Module1.CompareLicenseOptions(null, (CLicenseOption*)&two, (CLicenseOption*)&one));
+        Assert.True(Module1.IsEqualOptionSetBase(null, (CLicenseOption*)&one, (CLicenseOption*)&alsoOne));
+        Assert.False(Module1.IsEqualOptionSetBase(null, (CLicenseOption*)&one, (CLicenseOption*)&two));
+    }
+
     [Fact]
     public void NegativeOleDatesAreMirroredAroundTheirWholeDay()
     {
