@@ -40,7 +40,7 @@ internal partial class Module1
     /// list holds no entries.
     /// </summary>
     [FixedAddressValueType]
-    internal static unsafe delegate*<void>* __onexitend_app_domain;
+    internal static unsafe void* __onexitend_app_domain;
 
     [FixedAddressValueType]
     internal static unsafe void* PointerStore;
@@ -61,7 +61,7 @@ internal partial class Module1
     /// begin and end as one pair and never read past end.
     /// </summary>
     [FixedAddressValueType]
-    internal static unsafe delegate*<void>* __onexitbegin_app_domain;
+    internal static unsafe void* __onexitbegin_app_domain;
 
     /// <summary>
     /// DecodePointer reverses EncodePointer. A value that was never encoded decodes to garbage

@@ -1,7 +1,8 @@
 // Stand-in for the native members of Module1 that the managed half calls and that lived in the
 // native half: MFC dialog, message-map and runtime-class glue, ATL string calls, STL node and
-// range helpers, and the C runtime's exit list and start-up state. The native half is not here;
-// where an extern already declares the same call under another name, the member forwards to it.
+// range helpers, and the C runtime's exit list, start-up state and the module constructor that
+// runs the module's start-up stages. The native half is not here; where an extern already
+// declares the same call under another name, the member forwards to it.
 // Windows, menus and resources do not exist here, so message maps and runtime classes are null
 // and the dialog calls do nothing.
 using System;
@@ -175,13 +176,43 @@ internal partial class Module1
     {
     }
 
-    internal static unsafe void jvp(Reporting.LanguageSupport* support)
+    /// <summary>The module constructor: loads the module once, before any of its members runs.</summary>
+    static unsafe Module1()
     {
+        Reporting.LanguageSupport support;
+        AllocLanguageSupportHandle(&support);
+        try
+        {
+            LoadNativeModule(&support);
+        }
+        finally
+        {
+            FreeLanguageSupportHandle(&support);
+        }
     }
 
-    internal static void jvs()
+    /// <summary>The module's start-up stages, in order.</summary>
+    internal static unsafe void jvp(Reporting.LanguageSupport* support)
     {
+        OnDefaultAppDomainInitFailed(support);
+        _initatexit_m();
+        RegisterExitHandler();
+        RegisterSecondExitHandler();
+        RegisterThirdExitHandler();
+        RegisterFourthExitHandler();
+        _initatexit_app_domain();
+        ResetPendingExitCount();
+        ResetExitGuardFlag();
+        ClearInitFlag();
+        ResetLoadProgress();
+        ResetUnloadProgress();
+        ResetRegisterProgress();
+        ResetInitProgress();
+        LockDepth = 1;
+        RegisterUnloadEvents(support);
     }
+
+    internal static unsafe void jvs() => ExitNativeRuntime(null);
 
     // The lock object that the scope count guards, held through a GC handle in PointerStore.
     internal static unsafe void jwe(object value) => PointerStore = (void*)GCHandle.ToIntPtr(GCHandle.Alloc(value));

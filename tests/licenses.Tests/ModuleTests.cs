@@ -199,17 +199,12 @@ public unsafe class ModuleTests
     private static void CountExit() => exitRuns++;
 
     [Fact]
-    public void ShutdownRunsTheExitListOnce()
+    public void AfterStartTheFirstUnloadRunsTheExitListOnce()
     {
-        Assert.Equal(1, Module1._initatexit_m());
-        Module1.RegisterExitHandler();
-        Module1._atexit_m(&CountExit);
-        Module1.gcc = true;
-        Module1.ExitNativeRuntime(null);
-        Module1.ExitNativeRuntime(null);
+        Assert.Equal(0, Module1._atexit_m(&CountExit));
+        Module1.OnModuleUnloading(null, EventArgs.Empty);
+        Module1.OnModuleUnloading(null, EventArgs.Empty);
         Assert.Equal(1, exitRuns);
-        Assert.False(Module1.gcc);
-        Module1.ReleaseScope();
     }
 
     [Fact]
