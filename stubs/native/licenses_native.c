@@ -3,9 +3,10 @@
  * (MFC, ATL, the C++ runtime, KERNEL32, OLEAUT32, SHLWAPI, USER32, GDI32 and the Sentinel RMS
  * client). Only the imports that managed bodies call are here. Memory, strings, paths, files,
  * time, OLE dates, BSTRs and the comparison of licence options do their real work; there are no
- * windows, resources, archives or licence servers, so those calls report that nothing was found. MFC's throwing helpers raise a managed exception
- * in the caller through the Mono runtime that loads this library. Functions the C library
- * already exports under the same name (free, abort) are found there.
+ * windows, resources, archives or licence servers, so those calls report that nothing was found.
+ * MFC's throwing helpers raise a managed exception in the caller through the Mono runtime that
+ * loads this library. Functions the C library already exports under the same name (free, abort)
+ * are found there.
  */
 #include <errno.h>
 #include <stdint.h>
