@@ -629,9 +629,13 @@ internal unsafe partial class Module1 {
     [SpecialName]
     internal static ATL.CHandle* MoveHandleAssign(ATL.CHandle* a, ATL.CHandle* h) {
         // Ownership moves: the source is emptied before the target takes the handle, so only one
-        // wrapper ever holds it and it is closed once.
+        // wrapper ever holds it and it is closed once. A handle the target already held is closed
+        // first; on self-assignment it was just emptied, so nothing is closed.
         void* tmpHandle = *(void**)h;
         *(void**)h = null;
+        if (*(void**)a != null) {
+            Module1.CloseHandle(*(void**)a);
+        }
         *(void**)a = tmpHandle;
         return a;
     }
