@@ -28,19 +28,18 @@ namespace licenses
 			// Set before the try so they hold even if InitializeComponent throws.
 			this.m_AllowEvents = false;
 			this.m_saved = false;
-			bool flag = false;
+			bool initialized = false;
 			try
 			{
 				this.m_pProfile = pProfile;
 				this.InitializeComponent();
 				this.Init();
-				flag = true;
+				initialized = true;
 			}
 			finally
 			{
 				// On failure the caller never receives the form, so it is disposed here.
-				bool flag2 = !flag;
-				if (flag2)
+				if (!initialized)
 				{
 					base.Dispose(true);
 				}
@@ -49,11 +48,9 @@ namespace licenses
 
 		private void DisposeComponents()
 		{
-			Container container = this.components;
-			bool flag = container != null;
-			if (flag)
+			if (this.components != null)
 			{
-				container.Dispose();
+				this.components.Dispose();
 			}
 		}
 
@@ -142,27 +139,21 @@ namespace licenses
 		/// </summary>
 		private void textBoxProfilePath_KeyDown(object sender, KeyEventArgs e)
 		{
-			bool flag = e.KeyCode == Keys.Return;
-			if (flag)
+			if (e.KeyCode == Keys.Return)
 			{
 				this.Save();
 				base.Close();
 			}
-			else
+			else if (e.KeyCode == Keys.Escape)
 			{
-				bool flag2 = e.KeyCode == Keys.Escape;
-				if (flag2)
-				{
-					base.Close();
-				}
+				base.Close();
 			}
 		}
 
 		[HandleProcessCorruptedStateExceptions]
 		protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
 		{
-			bool flag = disposing;
-			if (flag)
+			if (disposing)
 			{
 				try
 				{
