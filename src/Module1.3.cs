@@ -14,9 +14,9 @@ internal partial class Module1
         // under ulong.MaxValue.
         if (_Count <= 768614336404564650UL)
         {
-            // Requests under 4096 bytes go to plain @new; 4096 bytes or more go through glg. For
+            // Requests under 4096 bytes go to plain @new; 4096 bytes or more go through AllocateLargeBlock. For
             // example, 170 elements take 4080 bytes and use @new, while 171 elements take 4104
-            // bytes and use glg.
+            // bytes and use AllocateLargeBlock.
             flag = (_Size < 4096UL);
         }
         else
@@ -40,9 +40,9 @@ internal partial class Module1
         }
         else
         {
-            // Oversized requests also reach this branch with _Size set to ulong.MaxValue, so glg
+            // Oversized requests also reach this branch with _Size set to ulong.MaxValue, so AllocateLargeBlock
             // sees a size that cannot be satisfied.
-            result = glg(_Size);
+            result = AllocateLargeBlock(_Size);
         }
         return (std.ListBuffer*)((void*)result);
     }
@@ -85,7 +85,7 @@ internal partial class Module1
         }
         else
         {
-            result = glg(_Size);
+            result = AllocateLargeBlock(_Size);
         }
         return (std.MapBuffer*)((void*)result);
     }
@@ -432,7 +432,7 @@ internal partial class Module1
     {
         long nIDResource2 = (long)((ulong)((ushort)nIDResource));
         // Resource type 2 is passed to AfxFindResourceHandle when the bitmap is looked up.
-        return kap((CGdiObject*)((void*)bitmap), (void*)LoadBitmapW(AfxFindResourceHandle((char*)nIDResource2, (char*)2L), (char*)nIDResource2));
+        return GdiAttach((CGdiObject*)((void*)bitmap), (void*)LoadBitmapW(AfxFindResourceHandle((char*)nIDResource2, (char*)2L), (char*)nIDResource2));
     }
 
     internal unsafe static void* AllocateRaw(ulong nSize)
@@ -442,12 +442,12 @@ internal partial class Module1
 
     internal unsafe static void HandleMenuPopup(CWnd* window, CMenu* pMenu)
     {
-        kca(window);
+        DestroyWindowObject(window);
     }
 
     internal unsafe static int InsertListItem(CListCtrl* list, int nItem, char* lpszItem, int nImage)
     {
-        return glz(list, 3U, nItem, lpszItem, 0U, 0U, nImage, 0L);
+        return InsertListItem(list, 3U, nItem, lpszItem, 0U, 0U, nImage, 0L);
     }
 
     internal unsafe static ATL.IAtlStringMgr* GetStringManager()
@@ -457,21 +457,21 @@ internal partial class Module1
 
     internal unsafe static AFX_MSGMAP* GetProxyDlgMessageMap(CInternetProxyDlg* dialog)
     {
-        return hft();
+        return GetProxyDlgBaseMessageMap();
     }
 
     /// <summary>
-    /// Returns 1 for every help request, after hga has run on the dialog.
+    /// Returns 1 for every help request, after ShowProxyHelp has run on the dialog.
     /// </summary>
     internal unsafe static int OnProxyDlgHelpInfo(CInternetProxyDlg* dialog, tagHELPINFO* lpHelpInfo)
     {
-        hga(dialog);
+        ShowProxyHelp(dialog);
         return 1;
     }
 
     internal unsafe static AFX_MSGMAP* GetLicenseConfigMessageMap(CLicenseConfigDlg* dialog)
     {
-        return hgd();
+        return GetLicenseConfigBaseMessageMap();
     }
 
     internal unsafe static bool IsNotEqualDequeIterator(std.DequeIterator* iterator, std.DequeIterator* _Right)
@@ -504,12 +504,12 @@ internal partial class Module1
 
     internal unsafe static void ClearDequeContainer(std.DequeContainer* container)
     {
-        hia(container);
+        TidyDequeContainer(container);
     }
 
     internal unsafe static void ClearDequeBase(std.StdBuffer* buffer)
     {
-        hib(buffer);
+        TidyDequeBase(buffer);
     }
 
     internal unsafe static void DeallocateDequeBase(std.DequeBase* deque)
@@ -555,7 +555,7 @@ internal partial class Module1
 
     internal unsafe static void ReleaseDequeRelease(std.DequeRelease* release)
     {
-        gny(release);
+        DestroyDequeRelease(release);
     }
 
     internal unsafe static std.ProfileVectorHead* ToProfileVectorHeadFromView(std.ProfileVectorView* view)
@@ -609,12 +609,12 @@ internal partial class Module1
 
     internal unsafe static void RangeAssignDequeContainer(std.DequeContainer* container, CLSProfile.ProfileInfo* _First, CLSProfile.ProfileInfo* _Last)
     {
-        hjc(_First, _Last, (std.ProfileVectorIterator*)((void*)container));
+        AssignProfileRange(_First, _Last, (std.ProfileVectorIterator*)((void*)container));
     }
 
     internal unsafe static void RangeAssignBdContainer(std.StdBuffer* buffer, ATL.BdItem* _First, ATL.BdItem* _Last)
     {
-        hjd(_First, _Last, (std.BdVectorHead*)((void*)buffer));
+        AssignStringRange(_First, _Last, (std.BdVectorHead*)((void*)buffer));
     }
 
     internal unsafe static std.ProfileVectorHead* ToProfileVectorHeadFromViewAlt(std.ProfileVectorView* view)
@@ -644,7 +644,7 @@ internal partial class Module1
 
     internal unsafe static std.DequeNode* CreateDequeNode(std.DequeAllocator* allocator)
     {
-        return gph(allocator, 0L, 0L);
+        return BuyDequeNode(allocator, 0L, 0L);
     }
 
     internal unsafe static std.BdVectorIterator* ToBdVectorIteratorFromView(std.BdVectorView* view)
@@ -684,7 +684,7 @@ internal partial class Module1
 
     internal unsafe static void DestroyBdItem(std.BdVectorHead* allocator, ATL.BdItem* _Ptr)
     {
-        jxm(_Ptr);
+        DestroyString(_Ptr);
     }
 
     /// <summary>
@@ -693,7 +693,7 @@ internal partial class Module1
     /// </summary>
     internal unsafe static void* DestroyBdItemAndFree(ATL.BdItem* item, uint flags)
     {
-        jxm(item);
+        DestroyString(item);
         if ((flags & 1U) != 0U)
         {
             // The item is freed with a size of 8 bytes, which must match how it was allocated.
@@ -709,7 +709,7 @@ internal partial class Module1
 
     internal unsafe static CFont* GetFontFromHandle(HFONT__* hFont)
     {
-        return (CFont*)kdt((void*)hFont);
+        return (CFont*)GdiFromHandle((void*)hFont);
     }
 
     internal unsafe static int CreateDirectory(char* lpPathName, _SECURITY_ATTRIBUTES* lpSecurityAttributes)
@@ -719,7 +719,7 @@ internal partial class Module1
 
     internal unsafe static void HandleWindowCommand(CWnd* window, uint nID, long lParam)
     {
-        kca(window);
+        DestroyWindowObject(window);
     }
 
     internal unsafe static int GetLicenseOptionValue(CLicenseOption* option)
@@ -729,22 +729,22 @@ internal partial class Module1
 
     internal unsafe static CRuntimeClass* GetLicenseRuntimeClass()
     {
-        return jxk();
+        return GetDialogBaseRuntimeClass();
     }
 
     internal unsafe static void ResetLicListCtrl(CLicListCtrl* list)
     {
-        kew((CMFCListCtrl*)((void*)list));
+        DestroyMfcList((CMFCListCtrl*)((void*)list));
     }
 
     internal unsafe static AFX_MSGMAP* GetDrillDownMessageMap(CLicenseDrillDownDlg* dialog)
     {
-        return hkm();
+        return GetDrillDownBaseMessageMap();
     }
 
     internal unsafe static void OnDrillDownInit(CLicenseDrillDownDlg* dialog)
     {
-        hkq(dialog);
+        InitDrillDownDlg(dialog);
     }
 
     internal unsafe static bool IsNotEqualClientIterator(std.ClientIterator* iterator, std.ClientIterator* _Right)
@@ -804,7 +804,7 @@ internal partial class Module1
 
     internal unsafe static void ClearClientContainer(std.ClientContainer* container)
     {
-        hky(container);
+        TidyClientContainer(container);
     }
 
     internal unsafe static std.MapHead* ToMapHeadFromView(std.MapHeadView* view)
@@ -842,7 +842,7 @@ internal partial class Module1
 
     internal unsafe static std.MapNode* CreateMapHead(std.MapNodeBase* node)
     {
-        return hlv(node, 0L, 0L);
+        return BuyMapNode(node, 0L, 0L);
     }
 
     /// <summary>
@@ -855,7 +855,7 @@ internal partial class Module1
         bool flag;
         // 230584300921369395 is ulong.MaxValue / 80 rounded down, so _Count * 80 cannot overflow.
         // Below 4096 bytes means at most 51 nodes (4080 bytes); 52 nodes take 4160 bytes and go
-        // through glg.
+        // through AllocateLargeBlock.
         if (_Count <= 230584300921369395UL)
         {
             flag = (_Size < 4096UL);
@@ -879,7 +879,7 @@ internal partial class Module1
         }
         else
         {
-            result = glg(_Size);
+            result = AllocateLargeBlock(_Size);
         }
         return (std.MapNode*)((void*)result);
     }
@@ -1042,12 +1042,12 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// The head node address returned by hoh is stored in the container's first 8 bytes. The
+    /// The head node address returned by BuySetHeadNode is stored in the container's first 8 bytes. The
     /// deallocation and head-access helpers here read it back from that slot.
     /// </summary>
     internal unsafe static void InitializeSetContainerHead(std.SetContainer* container)
     {
-        *(long*)container = (long)hoh(container);
+        *(long*)container = (long)BuySetHeadNode(container);
     }
 
     internal unsafe static std.SetAllocator* ToSetAllocatorFromView(std.SetContainerView* view)
@@ -1057,7 +1057,7 @@ internal partial class Module1
 
     internal unsafe static std.SetIteratorBase* ClearSetIteratorBase(std.SetIteratorBase* iterator)
     {
-        hoj((std.SetIteratorClear*)((void*)iterator));
+        ResetSetIterator((std.SetIteratorClear*)((void*)iterator));
         return iterator;
     }
 
@@ -1110,14 +1110,14 @@ internal partial class Module1
         }
         else
         {
-            result = glg(_Size);
+            result = AllocateLargeBlock(_Size);
         }
         return (std.SetNode*)((void*)result);
     }
 
     internal unsafe static std.OptionEntry* EmplaceOptionEntry(std.OptionMap* map, std.OptionEntry* entry, CLicenseOption* _Keyval)
     {
-        hpd(map, entry, _Keyval);
+        ConstructOptionEntry(map, entry, _Keyval);
         return entry;
     }
 
@@ -1197,21 +1197,21 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Only the node address returned by hpx is kept; the rest of the target iterator is left
+    /// Only the node address returned by EmplaceOptionNode is kept; the rest of the target iterator is left
     /// unchanged.
     /// </summary>
     internal unsafe static std.SetIterator* EmplaceSetGFromOption(std.SetContainerRef* container, std.SetIterator* target, CLicenseOption* _Keyval)
     {
-        *(long*)target = (long)hpx(container, _Keyval);
+        *(long*)target = (long)EmplaceOptionNode(container, _Keyval);
         return target;
     }
 
     /// <summary>
-    /// Equality between options is decided entirely by jzi; the set argument is not used.
+    /// Equality between options is decided entirely by LicenseOptionEquals; the set argument is not used.
     /// </summary>
     internal unsafe static bool IsEqualOptionSetBase(std.OptionSetBase* set, CLicenseOption* _Left, CLicenseOption* _Right)
     {
-        return jzi(_Left, _Right);
+        return LicenseOptionEquals(_Left, _Right);
     }
 
     internal unsafe static std.OptionSetBase* ToOptionSetBaseFromAlt(std.SetContainerAlt* container)
@@ -1252,7 +1252,7 @@ internal partial class Module1
 
     internal unsafe static bool IsEqualOptionSetRef(std.SetContainerRef* container, CLicenseOption* _Left, CLicenseOption* _Right)
     {
-        return jzi(_Left, _Right);
+        return LicenseOptionEquals(_Left, _Right);
     }
 
     internal unsafe static std.SetContainerView* ToSetContainerViewFromAltView(std.SetContainerAlt* container)
@@ -1313,7 +1313,7 @@ internal partial class Module1
 
     internal unsafe static std.SetIteratorBase* ClearSetBaseAndReturn(std.SetIteratorBase* iterator)
     {
-        hqo((std.SetIteratorClear*)((void*)iterator));
+        ReleaseSetIterator((std.SetIteratorClear*)((void*)iterator));
         return iterator;
     }
 
@@ -1350,7 +1350,7 @@ internal partial class Module1
 
     internal unsafe static std.SetIterator* ClearSetIteratorAndReturn(std.SetIterator* iterator)
     {
-        hqo((std.SetIteratorClear*)((void*)iterator));
+        ReleaseSetIterator((std.SetIteratorClear*)((void*)iterator));
         return iterator;
     }
 
@@ -1402,21 +1402,21 @@ internal partial class Module1
 
     internal unsafe static CRuntimeClass* GetFeatureRuntimeClass()
     {
-        return kfb();
+        return GetFeatureBaseRuntimeClass();
     }
 
     internal unsafe static AFX_MSGMAP* GetFeatureListMessageMap(CFeatureListCtrl* list)
     {
-        return hrm();
+        return GetFeatureListBaseMessageMap();
     }
 
     /// <summary>
-    /// Loads the menu with resource ID 1504 first, and only then runs htc on it.
+    /// Loads the menu with resource ID 1504 first, and only then runs InitLicenseManagerMenu on it.
     /// </summary>
     internal unsafe static void LoadLicenseManagerMenu(CLicenseManagerMenu* menu)
     {
         LoadMenuResource((CMenu*)((void*)menu), 1504U);
-        htc(menu);
+        InitLicenseManagerMenu(menu);
     }
 
     internal unsafe static int LoadMenuResource(CMenu* menu, uint nIDResource)
@@ -1424,7 +1424,7 @@ internal partial class Module1
         // The resource ID is cut to its low 16 bits, and the menu is looked up with resource type
         // 4.
         long nIDResource2 = (long)((ulong)((ushort)nIDResource));
-        return kfi(menu, LoadMenuW(AfxFindResourceHandle((char*)nIDResource2, (char*)4L), (char*)nIDResource2));
+        return MenuAttach(menu, LoadMenuW(AfxFindResourceHandle((char*)nIDResource2, (char*)4L), (char*)nIDResource2));
     }
 
     /// <summary>
@@ -1439,12 +1439,12 @@ internal partial class Module1
         try
         {
             // If the allocation returned null, the result is null and no constructor runs.
-            result = app != null ? htv(app) : null;
+            result = app != null ? ConstructLicensesApp(app) : null;
             constructed = true;
         }
         finally
         {
-            // constructed is set only after htv returns, so the memory is released only when
+            // constructed is set only after ConstructLicensesApp returns, so the memory is released only when
             // construction fails partway.
             if (!constructed)
             {
@@ -1456,17 +1456,17 @@ internal partial class Module1
 
     internal unsafe static CRuntimeClass* GetLicensesAppRuntimeClass()
     {
-        return kft();
+        return GetLicensesAppBaseRuntimeClass();
     }
 
     internal unsafe static AFX_MSGMAP* GetLicensesAppMessageMap(CLicensesApp* app)
     {
-        return hts();
+        return GetLicensesAppBaseMessageMap();
     }
 
     internal unsafe static void ReleaseSharedMutex(LicSharedMutex* mutex)
     {
-        kfw((LicMutex*)((void*)mutex));
+        DestroyMutex((LicMutex*)((void*)mutex));
     }
 
     /// <summary>
@@ -1489,6 +1489,6 @@ internal partial class Module1
 
     internal unsafe static CRuntimeClass* GetSharedMutexRuntimeClass()
     {
-        return kgc();
+        return GetCommonRuntimeClass();
     }
 }

@@ -9,7 +9,7 @@ internal partial class Module1
 {
     unsafe internal static AFX_MSGMAP* GetActivateMessageMap(CLicInstActivate* self)
     {
-        return hux();
+        return GetActivateBaseMessageMap();
     }
 
     /// <summary>
@@ -23,7 +23,7 @@ internal partial class Module1
 
     unsafe internal static CRuntimeClass* GetHandlerRuntimeClass()
     {
-        return khb();
+        return GetHandlerBaseRuntimeClass();
     }
 
     /// <summary>
@@ -35,7 +35,7 @@ internal partial class Module1
     {
         // The record is released as its leading string buffer, which relies on the layout
         // AsStringBuffer assumes.
-        jxm((BdItem*)self);
+        DestroyString((BdItem*)self);
         if (((uint)flags & 1U) != 0U)
         {
             // The size passed here must equal the object's allocated size, because sized delete
@@ -47,17 +47,17 @@ internal partial class Module1
 
     unsafe internal static void ReleaseFeatureInfo(ServercodeFeatureInfo* self)
     {
-        jxm((BdItem*)self);
+        DestroyString((BdItem*)self);
     }
 
     unsafe internal static AFX_MSGMAP* GetInstallDlgMessageMap(CLicInstallDlg* self)
     {
-        return hvr();
+        return GetInstallDlgBaseMessageMap();
     }
 
     unsafe internal static void InvokeReadServerDetails(InstallServerDetailsFunctor* self)
     {
-        hvu((ReadServerDetailsFunctor*)self);
+        RunReadServerDetails((ReadServerDetailsFunctor*)self);
     }
 
     /// <summary>
@@ -66,8 +66,8 @@ internal partial class Module1
     /// </summary>
     unsafe internal static void CleanUpInstallDlg(CLicInstallDlg* self)
     {
-        hwc(self);
-        kca((CWnd*)self);
+        DestroyInstallDlgMembers(self);
+        DestroyWindowObject((CWnd*)self);
     }
 
     /// <summary>
@@ -76,12 +76,12 @@ internal partial class Module1
     /// </summary>
     unsafe internal static void EnableInstallDlgControls(void* caller)
     {
-        hwn((CLicInstallDlg*)caller, true);
+        SetInstallDlgControlsEnabled((CLicInstallDlg*)caller, true);
     }
 
     unsafe internal static void DisableInstallDlgControls(void* caller)
     {
-        hwn((CLicInstallDlg*)caller, false);
+        SetInstallDlgControlsEnabled((CLicInstallDlg*)caller, false);
     }
 
     /// <summary>
@@ -187,7 +187,7 @@ internal partial class Module1
 
     unsafe internal static void DestroyIterator(std.IteratorBase* self)
     {
-        hxc(self);
+        ReleaseIteratorBase(self);
     }
 
     unsafe internal static std.BaseIterator* CopyIteratorBase(std.IteratorBase* self, std.BaseIterator* target)
@@ -259,7 +259,7 @@ internal partial class Module1
 
     unsafe internal static std.ListNode2* CreateListHead(std.ListHead2* self)
     {
-        return hyu((std.ListHead2*)self, 0L, 0L);
+        return BuyListNode((std.ListHead2*)self, 0L, 0L);
     }
 
     unsafe internal static std.SetBase* GetSetHeaderView(std.SetHeader* self)
@@ -306,7 +306,7 @@ internal partial class Module1
 
     unsafe internal static std.SetIteratorRef* DestroySetIterator(std.SetIteratorRef* self)
     {
-        hzd((std.DequeIterator2*)self);
+        ReleaseDequeIterator((std.DequeIterator2*)self);
         return self;
     }
 
@@ -343,12 +343,12 @@ internal partial class Module1
             size = ulong.MaxValue;
         }
         void* memory;
-        // Requests of 4096 bytes or more go through glg and smaller ones through @new. The
+        // Requests of 4096 bytes or more go through AllocateLargeBlock and smaller ones through @new. The
         // matching free must use the same path, so this threshold must not change on one side
         // only.
         if (size >= 4096ul)
         {
-            memory = glg(size);
+            memory = AllocateLargeBlock(size);
         }
         else if (size != 0ul)
         {
@@ -425,7 +425,7 @@ internal partial class Module1
 
     unsafe internal static void DestroyDequeBlock(std.MapBuffer2* allocator, std.DequeBlock* _Ptr)
     {
-        hzy(_Ptr);
+        DestructDequeBlock(_Ptr);
     }
 
     unsafe internal static std.ListNode2** IdentityListNodeSlot(std.ListNode2** _Val)
@@ -448,7 +448,7 @@ internal partial class Module1
     /// </summary>
     unsafe internal static void* DeleteDequeObject(std.DequeBlock* self, uint flags)
     {
-        hzy(self);
+        DestructDequeBlock(self);
         if (((uint)flags & 1U) != 0U)
         {
             delete((void*)self, 56ul);
@@ -535,22 +535,22 @@ internal partial class Module1
 
     unsafe internal static void DestroyWindowBase(CWnd* self)
     {
-        kca(self);
+        DestroyWindowObject(self);
     }
 
     unsafe internal static CRuntimeClass* GetPropertySheetRuntimeClass()
     {
-        return kgc();
+        return GetCommonRuntimeClass();
     }
 
     unsafe internal static AFX_MSGMAP* GetConfirmMessageMap(CLicInstConfirm* self)
     {
-        return ibc();
+        return GetConfirmBaseMessageMap();
     }
 
     unsafe internal static CRuntimeClass* GetConfirmRuntimeClass()
     {
-        return kgc();
+        return GetCommonRuntimeClass();
     }
 
     unsafe internal static void DoFinishDataExchange(CLicInstFinish* self, CDataExchange* pDX)
@@ -559,56 +559,56 @@ internal partial class Module1
 
     unsafe internal static AFX_MSGMAP* GetFinishMessageMap(CLicInstFinish* self)
     {
-        return ibq();
+        return GetFinishBaseMessageMap();
     }
 
     unsafe internal static CRuntimeClass* GetFinishRuntimeClass()
     {
-        return kgc();
+        return GetCommonRuntimeClass();
     }
 
     unsafe internal static AFX_MSGMAP* GetSelectLicenseMessageMap(CLicInstSelectLicense* self)
     {
-        return icc();
+        return GetSelectLicenseBaseMessageMap();
     }
 
     unsafe internal static void ProcessSelectLicense(CLicInstSelectLicense* self)
     {
-        icm(self);
+        UpdateSelectLicense(self);
     }
 
     unsafe internal static void RefreshSelectLicense(CLicInstSelectLicense* self)
     {
-        icm(self);
+        UpdateSelectLicense(self);
     }
 
     unsafe internal static CRuntimeClass* GetSelectLicenseRuntimeClass()
     {
-        return kgc();
+        return GetCommonRuntimeClass();
     }
 
     unsafe internal static AFX_MSGMAP* GetStudentMessageMap(CLicInstStudent* self)
     {
-        return icw();
+        return GetStudentBaseMessageMap();
     }
 
     unsafe internal static CRuntimeClass* GetRevokeBaseRuntimeClass()
     {
-        return khb();
+        return GetHandlerBaseRuntimeClass();
     }
 
     unsafe internal static AFX_MSGMAP* GetRevokeDlgMessageMap(CLicRevokeDlg* self)
     {
-        return idk();
+        return GetRevokeDlgBaseMessageMap();
     }
 
     /// <summary>
-    /// The ticket is always cleaned up through khl. Its 16 bytes are freed only when bit 0 of flags
+    /// The ticket is always cleaned up through DestroyTicket. Its 16 bytes are freed only when bit 0 of flags
     /// is set.
     /// </summary>
     unsafe internal static void* DeleteRmsTicket(CRmsTicket* self, uint flags)
     {
-        khl(self);
+        DestroyTicket(self);
         if (((uint)flags & 1U) != 0U)
         {
             delete((void*)self, 16ul);
@@ -817,7 +817,7 @@ internal partial class Module1
 
     unsafe internal static void DestroyVdIterator(std.VdRange* self)
     {
-        iew(self);
+        ReleaseVdRange(self);
     }
 
     unsafe internal static std.VnIterator* CopyVdToVn(std.VdRange* self, std.VnIterator* target)
@@ -862,7 +862,7 @@ internal partial class Module1
 
     unsafe internal static void DestroyVaIterator(std.VaRange* self)
     {
-        ifn(self);
+        ReleaseVaRange(self);
     }
 
     unsafe internal static std.VrIterator* CopyVaToVr(std.VaRange* self, std.VrIterator* target)
@@ -953,7 +953,7 @@ internal partial class Module1
 
     unsafe internal static std.VkNode* AllocateVmHead(std.VmHeader* self)
     {
-        return ihj((std.VmHeader*)self, 0L, 0L);
+        return BuyVmNode((std.VmHeader*)self, 0L, 0L);
     }
 
     unsafe internal static std.VpPointer* GetVuSentinelView(std.VuHeader* self)
@@ -974,12 +974,12 @@ internal partial class Module1
 
     unsafe internal static std.VoNode* AllocateVqHead(std.VqHeader* self)
     {
-        return ihk((std.VqHeader*)self, 0L, 0L);
+        return BuyVqNode((std.VqHeader*)self, 0L, 0L);
     }
 
     /// <summary>
     /// Same sizing rules as AllocateVectorBuffer: 24-byte elements, the count capped at
-    /// ulong.MaxValue / 24, glg from 4096 bytes up, and null for zero.
+    /// ulong.MaxValue / 24, AllocateLargeBlock from 4096 bytes up, and null for zero.
     /// </summary>
     unsafe internal static std.VkNode* AllocateVtBuffer(std.VtBuffer* self, ulong _Count)
     {
@@ -991,7 +991,7 @@ internal partial class Module1
         void* memory;
         if (size >= 4096ul)
         {
-            memory = glg(size);
+            memory = AllocateLargeBlock(size);
         }
         else if (size != 0ul)
         {
@@ -1006,7 +1006,7 @@ internal partial class Module1
 
     /// <summary>
     /// Same sizing rules as AllocateVectorBuffer: 24-byte elements, the count capped at
-    /// ulong.MaxValue / 24, glg from 4096 bytes up, and null for zero.
+    /// ulong.MaxValue / 24, AllocateLargeBlock from 4096 bytes up, and null for zero.
     /// </summary>
     unsafe internal static std.VoNode* AllocateVvBuffer(std.VvBuffer* self, ulong _Count)
     {
@@ -1018,7 +1018,7 @@ internal partial class Module1
         void* memory;
         if (size >= 4096ul)
         {
-            memory = glg(size);
+            memory = AllocateLargeBlock(size);
         }
         else if (size != 0ul)
         {
@@ -1047,12 +1047,12 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Strings need real destruction through jxm. The slots for raw pointers are left alone, since
+    /// Strings need real destruction through DestroyString. The slots for raw pointers are left alone, since
     /// they own nothing.
     /// </summary>
     unsafe internal static void DestroyVtString(std.VtBuffer* allocator, BdItem* _Ptr)
     {
-        jxm(_Ptr);
+        DestroyString(_Ptr);
     }
 
     unsafe internal static void DeallocateVtNode(std.VtBuffer* _Al, std.VkNode* _Ptr)
@@ -1189,11 +1189,11 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Copies the string through jxb rather than bitwise, because the string owns its buffer.
+    /// Copies the string through ConstructString rather than bitwise, because the string owns its buffer.
     /// </summary>
     unsafe internal static void AssignVtString(std.VtBuffer* allocator, BdItem* _Ptr, BdItem* value)
     {
-        jxb(_Ptr, value);
+        ConstructString(_Ptr, value);
     }
 
     unsafe internal static void AssignVvRmsSlot(std.VvBuffer* allocator, CRmsTicket** _Ptr, CRmsTicket** value)
@@ -1211,30 +1211,30 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Both revoke dialog variants share the base cleanup in idi.
+    /// Both revoke dialog variants share the base cleanup in CleanUpRevokeDlg.
     /// </summary>
     unsafe internal static void CleanUpNetworkRevokeDlg(CLicNetworkRevokeDlg* self)
     {
-        idi((CLicRevokeDlg*)self);
+        CleanUpRevokeDlg((CLicRevokeDlg*)self);
     }
 
     /// <summary>
     /// Sorts the range in ascending order using the default less-than comparison, which orders
-    /// strings through jwt.
+    /// strings through StringCompare.
     /// </summary>
     unsafe internal static void SortVdRange(std.VdRange* self)
     {
         std.LessCompare comparer = default(std.LessCompare);
-        ijl((std.VdRange*)self, comparer);
+        SortRange((std.VdRange*)self, comparer);
     }
 
     /// <summary>
-    /// Returns true only when jwt reports a negative comparison result, so equal strings are not
+    /// Returns true only when StringCompare reports a negative comparison result, so equal strings are not
     /// less. This strict ordering is required for sorting.
     /// </summary>
     unsafe internal static bool CompareStringLess(BdItem* str1, BdItem* str2)
     {
-        return (byte)(jwt(str1, jwy((CharUnit*)str2)) < 0 ? 1 : 0) != 0;
+        return (byte)(StringCompare(str1, StringGetString((CharUnit*)str2)) < 0 ? 1 : 0) != 0;
     }
 
     /// <summary>
@@ -1244,7 +1244,7 @@ internal partial class Module1
     internal static bool IsVcRangeLess(std.VcIterator _First1, std.VcIterator _Last1, std.VcIterator _First2, std.VcIterator _Last2)
     {
         std.LessCompare comparer = default(std.LessCompare);
-        return ijo(_First1, _Last1, _First2, _Last2, comparer);
+        return LexicographicalCompare(_First1, _Last1, _First2, _Last2, comparer);
     }
 
     unsafe internal static BdItem* IdentityStringPointer(BdItem* _Arg)
@@ -1291,7 +1291,7 @@ internal partial class Module1
 
     unsafe internal static void InsertVdRange(std.VdRange* self, std.VbIterator _Where, std.VdRange* _Right, std.VbIterator _First, std.VbIterator _Last, ulong _Count)
     {
-        ikc((std.VdRange*)self, _Where, _Right, _First, _Last, _Count);
+        SpliceVdRange((std.VdRange*)self, _Where, _Right, _First, _Last, _Count);
     }
 
     unsafe internal static void ClearVcRange(std.VcIterator* _First, std.VcIterator* _Last)
@@ -1304,12 +1304,12 @@ internal partial class Module1
     /// </summary>
     unsafe internal static bool CompareWdLess(std.LessCompare* self, BdItem* _Left, BdItem* _Right)
     {
-        return (byte)(jwt(_Left, jwy((CharUnit*)_Right)) < 0 ? 1 : 0) != 0;
+        return (byte)(StringCompare(_Left, StringGetString((CharUnit*)_Right)) < 0 ? 1 : 0) != 0;
     }
 
     unsafe internal static void AssignVtStringRef(std.VtBuffer* allocator, BdItem* _Ptr, BdItem* value)
     {
-        jxb(_Ptr, value);
+        ConstructString(_Ptr, value);
     }
 
     unsafe internal static std.VdRange* IdentityVdPointer(std.VdRange* _Val)
@@ -1328,12 +1328,12 @@ internal partial class Module1
 
     unsafe internal static void CleanUpStandaloneRevokeDlg(CLicStandaloneRevokeDlg* self)
     {
-        idi((CLicRevokeDlg*)self);
+        CleanUpRevokeDlg((CLicRevokeDlg*)self);
     }
 
     unsafe internal static CRuntimeClass* GetStandaloneRuntimeClass()
     {
-        return kgc();
+        return GetCommonRuntimeClass();
     }
 
     unsafe internal static void SetRvkBaseFileFilter(CLicRvkBase* self, BdItem* filter, BdItem* extension)
@@ -1342,12 +1342,12 @@ internal partial class Module1
 
     unsafe internal static AFX_MSGMAP* GetRvkBaseMessageMap(CLicRvkBase* self)
     {
-        return ilk();
+        return GetRevokePageBaseMessageMap();
     }
 
     unsafe internal static CRuntimeClass* GetRvkBaseRuntimeClass()
     {
-        return iku();
+        return GetRevokePageRuntimeClass();
     }
 
     /// <summary>
@@ -1361,12 +1361,12 @@ internal partial class Module1
 
     unsafe internal static AFX_MSGMAP* GetContinueManualMessageMap(CLicRvkContinueManual* self)
     {
-        return ilu();
+        return GetContinueManualBaseMessageMap();
     }
 
     unsafe internal static CRuntimeClass* GetContinueManualRuntimeClass()
     {
-        return iku();
+        return GetRevokePageRuntimeClass();
     }
 
     unsafe internal static int GetRvkFailedCommandId(CLicRvkFailed* self)
@@ -1376,12 +1376,12 @@ internal partial class Module1
 
     unsafe internal static AFX_MSGMAP* GetRvkFailedMessageMap(CLicRvkFailed* self)
     {
-        return imf();
+        return GetRvkFailedBaseMessageMap();
     }
 
     unsafe internal static CRuntimeClass* GetRvkFailedRuntimeClass()
     {
-        return iku();
+        return GetRevokePageRuntimeClass();
     }
 
     unsafe internal static int GetRvkFinishCommandId(CLicRvkFinish* self)
@@ -1391,12 +1391,12 @@ internal partial class Module1
 
     unsafe internal static AFX_MSGMAP* GetRvkFinishMessageMap(CLicRvkFinish* self)
     {
-        return imp();
+        return GetRvkFinishBaseMessageMap();
     }
 
     unsafe internal static CRuntimeClass* GetRvkFinishRuntimeClass()
     {
-        return iku();
+        return GetRevokePageRuntimeClass();
     }
 
     unsafe internal static int GetGenerateTicketCommandId(CLicRvkGenerateTicket* self)
@@ -1406,12 +1406,12 @@ internal partial class Module1
 
     unsafe internal static AFX_MSGMAP* GetGenerateTicketMessageMap(CLicRvkGenerateTicket* self)
     {
-        return imz();
+        return GetGenerateTicketBaseMessageMap();
     }
 
     unsafe internal static CRuntimeClass* GetGenerateTicketRuntimeClass()
     {
-        return iku();
+        return GetRevokePageRuntimeClass();
     }
 
     /// <summary>
@@ -1424,12 +1424,12 @@ internal partial class Module1
 
     unsafe internal static AFX_MSGMAP* GetInitiateMessageMap(CLicRvkInitiate* self)
     {
-        return inj();
+        return GetInitiateBaseMessageMap();
     }
 
     unsafe internal static CRuntimeClass* GetInitiateRuntimeClass()
     {
-        return iku();
+        return GetRevokePageRuntimeClass();
     }
 
     unsafe internal static int GetReadConfirmCommandId(CLicRvkReadConfirm* self)
@@ -1439,12 +1439,12 @@ internal partial class Module1
 
     unsafe internal static AFX_MSGMAP* GetReadConfirmMessageMap(CLicRvkReadConfirm* self)
     {
-        return inx();
+        return GetReadConfirmBaseMessageMap();
     }
 
     unsafe internal static CRuntimeClass* GetReadConfirmRuntimeClass()
     {
-        return iku();
+        return GetRevokePageRuntimeClass();
     }
 
     unsafe internal static int GetReadPermissionCommandId(CLicRvkReadPermission* self)
@@ -1454,6 +1454,6 @@ internal partial class Module1
 
     unsafe internal static AFX_MSGMAP* GetReadPermissionMessageMap(CLicRvkReadPermission* self)
     {
-        return iol();
+        return GetReadPermissionBaseMessageMap();
     }
 }

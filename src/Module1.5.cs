@@ -7,7 +7,7 @@ using SeltetorCls.MessageBubble;
 
 internal unsafe partial class Module1 {
     internal static CRuntimeClass* GetLicRvkConfirmRuntimeClass() {
-        return Module1.iku();
+        return Module1.GetRevokePageRuntimeClass();
     }
 
     internal static int GetLicRvkConfirmDialogId(CLicRvkRequestConfirm* a) {
@@ -15,11 +15,11 @@ internal unsafe partial class Module1 {
     }
 
     internal static AFX_MSGMAP* GetLicRvkConfirmMessageMap(CLicRvkRequestConfirm* a) {
-        return Module1.ioz();
+        return Module1.GetLicRvkConfirmBaseMessageMap();
     }
 
     internal static CRuntimeClass* GetLicRvkConfirmClassInfo() {
-        return Module1.iku();
+        return Module1.GetRevokePageRuntimeClass();
     }
 
     internal static int GetLicRvkPermissionDialogId(CLicRvkRequestPermission* a) {
@@ -27,15 +27,15 @@ internal unsafe partial class Module1 {
     }
 
     internal static AFX_MSGMAP* GetLicRvkPermissionMessageMap(CLicRvkRequestPermission* a) {
-        return Module1.ipn();
+        return Module1.GetLicRvkPermissionBaseMessageMap();
     }
 
     internal static CRuntimeClass* GetLicRvkPermissionClassInfo() {
-        return Module1.iku();
+        return Module1.GetRevokePageRuntimeClass();
     }
 
     internal static AFX_MSGMAP* GetLicRvkSelectMessageMap(CLicRvkSelect* a) {
-        return Module1.ipy();
+        return Module1.GetLicRvkSelectBaseMessageMap();
     }
 
     internal static int GetLicRvkSelectDialogId(CLicRvkSelect* a) {
@@ -48,9 +48,9 @@ internal unsafe partial class Module1 {
     }
 
     internal static void RefreshLicenseConfig(CLicenseConfigDlg* a) {
-        // iqm runs before iqn; keep this order when refreshing.
-        Module1.iqm(a);
-        Module1.iqn(a);
+        // ClearLicenseConfigView runs before FillLicenseConfigView; keep this order when refreshing.
+        Module1.ClearLicenseConfigView(a);
+        Module1.FillLicenseConfigView(a);
     }
 
     internal static void ResetLicenseConfigView(CLicenseConfigDlg* a) {
@@ -58,30 +58,30 @@ internal unsafe partial class Module1 {
 
     internal static void SelectOnlineLicenseTake(CLicenseConfigDlg* a) {
         // The online choice maps to the per-instance take type.
-        Module1.iqx(a, CLicenseProfile.TakeType.INSTANCE);
+        Module1.SetLicenseConfigTakeType(a, CLicenseProfile.TakeType.INSTANCE);
     }
 
     internal static void SelectOfflineLicenseTake(CLicenseConfigDlg* a) {
         // The offline choice maps to the per-user take type.
-        Module1.iqx(a, CLicenseProfile.TakeType.USER);
+        Module1.SetLicenseConfigTakeType(a, CLicenseProfile.TakeType.USER);
     }
 
     internal static CRuntimeClass* GetLicenseConfigRuntimeClass() {
-        return Module1.jxk();
+        return Module1.GetDialogBaseRuntimeClass();
     }
 
     internal static AFX_MSGMAP* GetPasswordDlgMessageMap(CPasswordDlg* a) {
-        return Module1.irg();
+        return Module1.GetPasswordDlgBaseMessageMap();
     }
 
     internal static int OnPasswordDlgHelpInfo(CPasswordDlg* a, tagHELPINFO* lpHelpInfo) {
         // Returning 1 tells MFC the help request was handled so it is not passed further.
-        Module1.irh(a);
+        Module1.ShowPasswordHelp(a);
         return 1;
     }
 
     internal static void ReleaseStringBuffer(std.wq* a) {
-        Module1.iti((std.ww*)a);
+        Module1.TidyUintVector((std.ww*)a);
     }
 
     internal static int* GetIteratorElementAddress(std.wr* a, ulong _Pos) {
@@ -91,11 +91,11 @@ internal unsafe partial class Module1 {
     }
 
     internal static void SetIteratorElement(std.wr* a, int* _Val) {
-        Module1.irt(a, _Val);
+        Module1.StoreIntElement(a, _Val);
     }
 
     internal static void DestroyIntVector(std.wr* a) {
-        Module1.isl(a);
+        Module1.TidyIntVector(a);
     }
 
     internal static uint* GetVectorDataPointer(std.wp* a) {
@@ -103,11 +103,11 @@ internal unsafe partial class Module1 {
     }
 
     internal static void ReleaseUintVectorBuffer(std.wt* a) {
-        Module1.iti((std.ww*)a);
+        Module1.TidyUintVector((std.ww*)a);
     }
 
     internal static std.wn* FillRangeWithValue(std.wq* a, std.wn* b, std.wm _Where, bool* _Val) {
-        Module1.isv(a, b, _Where, (ulong)(0x1), _Val);
+        Module1.InsertBoolValues(a, b, _Where, (ulong)(0x1), _Val);
         return b;
     }
 
@@ -127,7 +127,7 @@ internal unsafe partial class Module1 {
     }
 
     internal static void DestroyUintVector(std.ww* a) {
-        Module1.iti(a);
+        Module1.TidyUintVector(a);
     }
 
     internal static void ReserveUintStorage(std.wt* a) {
@@ -151,7 +151,7 @@ internal unsafe partial class Module1 {
     }
 
     internal static std.wn* AdvanceIterator(std.wn* a, long _Off) {
-        Module1.itm((std.wm*)a, _Off);
+        Module1.AdvanceBitIterator((std.wm*)a, _Off);
         return a;
     }
 
@@ -255,7 +255,7 @@ internal unsafe partial class Module1 {
     }
 
     internal static void FillBoolRange(std.wn _First, std.wn _Last, bool* _Val) {
-        Module1.ivv(_First, _Last, _Val);
+        Module1.FillBits(_First, _Last, _Val);
     }
 
     internal static void DestroyIntRange(int* _First, int* _Last, std.wv* _Al) {
@@ -268,7 +268,7 @@ internal unsafe partial class Module1 {
     }
 
     internal static void CopyUintRange(std.ww* a, uint* _First, uint* _Last, uint* _Dest) {
-        Module1.iwh(_First, _Last, _Dest, (std.xb*)a);
+        Module1.CopyUintElements(_First, _Last, _Dest, (std.xb*)a);
     }
 
     internal static uint* AllocateUintArray(std.xb* a, ulong _Count) {
@@ -284,7 +284,7 @@ internal unsafe partial class Module1 {
             }
             return null;
         }
-        return (uint*)Module1.glg(_Dsize);
+        return (uint*)Module1.AllocateLargeBlock(_Dsize);
     }
 
     internal static std.xb* IdentityAllocator(std.xb* a) {
@@ -292,11 +292,11 @@ internal unsafe partial class Module1 {
     }
 
     internal static void CopyIntRange(std.wr* a, int* _First, int* _Last, int* _Dest) {
-        Module1.iwf(_First, _Last, _Dest, (std.wv*)a);
+        Module1.CopyIntElements(_First, _Last, _Dest, (std.wv*)a);
     }
 
     internal static int* CopyIntRangeReturningEnd(std.wr* a, int* _First, int* _Last, int* _Dest) {
-        return Module1.iwf(_First, _Last, _Dest, (std.wv*)a);
+        return Module1.CopyIntElements(_First, _Last, _Dest, (std.wv*)a);
     }
 
     internal static ulong GetMaxIntVectorSize(std.wr* a) {
@@ -317,7 +317,7 @@ internal unsafe partial class Module1 {
             }
             return null;
         }
-        return (int*)Module1.glg(_Dsize);
+        return (int*)Module1.AllocateLargeBlock(_Dsize);
     }
 
     internal static std.wv* IdentityIntAllocator(std.wv* a) {
@@ -325,7 +325,7 @@ internal unsafe partial class Module1 {
     }
 
     internal static void CopyUintRangeWithTag(std.ww* a, uint* _First, uint* _Last, uint* _Dest, std.fu __unnamed003) {
-        Module1.iwh(_First, _Last, _Dest, (std.xb*)a);
+        Module1.CopyUintElements(_First, _Last, _Dest, (std.xb*)a);
     }
 
     internal static ulong GetMaxIntArraySize(std.wv* A_0) {
@@ -337,7 +337,7 @@ internal unsafe partial class Module1 {
     }
 
     internal static void CopyIntRangeWithTag(std.wr* a, int* _First, int* _Last, int* _Dest, std.fu __unnamed003) {
-        Module1.iwf(_First, _Last, _Dest, (std.wv*)a);
+        Module1.CopyIntElements(_First, _Last, _Dest, (std.wv*)a);
     }
 
     internal static std.wv* CastToIntAllocatorProxyB(std.wx* a) {
@@ -447,71 +447,71 @@ internal unsafe partial class Module1 {
     }
 
     internal static AFX_MSGMAP* GetLicenseRemoveMessageMap(CLicenseRemoveDlg* a) {
-        return Module1.iyd();
+        return Module1.GetLicenseRemoveBaseMessageMap();
     }
 
     internal static CRuntimeClass* GetLicenseRemoveRuntimeClass() {
-        return Module1.jxk();
+        return Module1.GetDialogBaseRuntimeClass();
     }
 
     internal static AFX_MSGMAP* GetRegistrationMessageMap(CRegistrationDlg* a) {
-        return Module1.iyp();
+        return Module1.GetRegistrationBaseMessageMap();
     }
 
     internal static void OnRegistrationChangedA(CRegistrationDlg* a) {
-        Module1.iyw(a);
+        Module1.UpdateRegistration(a);
     }
 
     internal static void OnRegistrationChangedB(CRegistrationDlg* a) {
-        Module1.iyw(a);
+        Module1.UpdateRegistration(a);
     }
 
     internal static void OnRegistrationChangedC(CRegistrationDlg* a) {
-        Module1.iyw(a);
+        Module1.UpdateRegistration(a);
     }
 
     internal static void OnRegistrationChangedD(CRegistrationDlg* a) {
-        Module1.iyw(a);
+        Module1.UpdateRegistration(a);
     }
 
     internal static int GetServerCodeEditStyleFlag(CServerCodeEditCtl* a) {
         // Keeps just the 0x800 bit of the window style; any non-zero result means the bit is set.
-        return ((int)Module1.jyt((CWnd*)a)) & (0x800);
+        return ((int)Module1.WindowGetStyle((CWnd*)a)) & (0x800);
     }
 
     internal static AFX_MSGMAP* GetServerCodeEditMessageMap(CServerCodeEditCtl* a) {
-        return Module1.izd();
+        return Module1.GetServerCodeEditBaseMessageMap();
     }
 
     internal static void InvalidateServerCodeEdit(CServerCodeEditCtl* a) {
-        Module1.kiu((CWnd*)a);
+        Module1.WindowInvalidate((CWnd*)a);
     }
 
     internal static long DispatchServerCodeEditMessage(CServerCodeEditCtl* a, uint message, ulong wParam, long lParam) {
         int lResult = 0;
         switch (message) {
             // Messages 0x300, 0x302 and 0x303 are cut, paste and clear; paste has its own handler,
-            // while cut and clear share izl, and only other messages reach the default handler.
+            // while cut and clear share OnServerCodeEditCutOrClear, and only other messages reach the default handler.
             case (0x300):
                 {
-                    Module1.izl(a);
+                    Module1.OnServerCodeEditCutOrClear(a);
                     break;
                 }
             case (0x302):
                 {
-                    Module1.izk(a);
+                    Module1.OnServerCodeEditPaste(a);
                     break;
                 }
             case (0x303):
                 {
-                    Module1.izl(a);
+                    Module1.OnServerCodeEditCutOrClear(a);
                     break;
                 }
             default:
                 {
                     // The default result is narrowed to int before being widened back, so only its
                     // low 32 bits are returned.
-                    lResult = (int)(Module1.kiv((CWnd*)a, message, wParam, lParam));
+                    lResult = (int)(Module1.WindowDefProc((CWnd*)a, message, wParam, lParam));
                     break;
                 }
         }
@@ -519,16 +519,16 @@ internal unsafe partial class Module1 {
     }
 
     internal static void OnServerCodeEditKeyDown(CWnd* a, uint nChar, uint nRepCnt, uint nFlags) {
-        Module1.kca(a);
+        Module1.DestroyWindowObject(a);
     }
 
     internal static void OnServerCodeEditKeyUp(CWnd* a, uint nChar, uint nRepCnt, uint nFlags) {
-        Module1.kca(a);
+        Module1.DestroyWindowObject(a);
     }
 
     internal static void ClearUintArray(CUIntArray* a) {
         // Removing from index 0 with count -1 clears the whole array.
-        Module1.kiq(a, (long)(0x0), (long)((-1)));
+        Module1.UIntArraySetSize(a, (long)(0x0), (long)((-1)));
     }
 
     internal static int HRESULT_FROM_WIN32(uint x) {
@@ -565,9 +565,9 @@ internal unsafe partial class Module1 {
     internal static int EnterCriticalSectionWrapper(ATL.CComCriticalSection* a) {
         uint dwLastError;
         int hr = (0x0);
-        // A zero return from kiw means the critical section could not be set up; the thread's last
+        // A zero return from InitCriticalSection means the critical section could not be set up; the thread's last
         // Win32 error is then turned into an HRESULT with the same rule as HRESULT_FROM_WIN32.
-        if (Module1.kiw((_RTL_CRITICAL_SECTION*)(a), (0x0u), (0x0u)) == (0x0)) {
+        if (Module1.InitCriticalSection((_RTL_CRITICAL_SECTION*)(a), (0x0u), (0x0u)) == (0x0)) {
             dwLastError = Module1.GetLastError();
             uint errorResult;
             if ((int)dwLastError <= 0x0) {
@@ -657,8 +657,8 @@ internal unsafe partial class Module1 {
     }
 
     internal static void RegisterReleaseAtExit() {
-        // Registers jcw to run at module exit so the release happens during shutdown.
-        Module1._atexit_m((delegate*<void>)(&Module1.jcw));
+        // Registers ReleaseManagedClassFactories to run at module exit so the release happens during shutdown.
+        Module1._atexit_m(&Module1.ReleaseManagedClassFactories);
     }
 
     internal static ATL.IAtlStringMgr* CastToStringManagerInterface(ATL.CAtlStringMgr* a) {
@@ -672,12 +672,12 @@ internal unsafe partial class Module1 {
     }
 
     internal static ATL.ATLImplementationDetails.CAtlStringMgrStaticInitializer* InitStaticStringManager(ATL.ATLImplementationDetails.CAtlStringMgrStaticInitializer* a) {
-        Module1.jdd();
+        Module1.NoOp();
         return a;
     }
 
     internal static void InitStaticStringManagerDefault() {
-        Module1.jdd();
+        Module1.NoOp();
     }
 
     internal static int AddUlongChecked(ulong* ptResult, ulong tLeft, ulong tRight) {
@@ -809,7 +809,7 @@ internal unsafe partial class Module1 {
     }
 
     internal static void ReleaseZvObject(ATL.zv* a) {
-        Module1.jdt(a);
+        Module1.DestroyZvObject(a);
     }
 
     /// <summary>
@@ -831,17 +831,17 @@ internal unsafe partial class Module1 {
     }
 
     internal static CRuntimeClass* GetTraceOptionsClassInfo() {
-        return Module1.jxk();
+        return Module1.GetDialogBaseRuntimeClass();
     }
 
     internal static AFX_MSGMAP* GetTraceOptionsMessageMap(TraceOptionsDlg* a) {
-        return Module1.jfr();
+        return Module1.GetTraceOptionsBaseMessageMap();
     }
 
     internal static void CloseTraceOptionsIfNeeded(TraceOptionsDlg* a) {
-        // The dialog is closed only when jft reports a non-zero result.
-        if (Module1.jft(a) != 0) {
-            Module1.jzk((CDialog*)a);
+        // The dialog is closed only when CanCloseTraceOptions reports a non-zero result.
+        if (Module1.CanCloseTraceOptions(a) != 0) {
+            Module1.DialogOnOK((CDialog*)a);
         }
     }
 
@@ -850,16 +850,16 @@ internal unsafe partial class Module1 {
     }
 
     internal static CRuntimeClass* GetSharedDialogRuntimeClass() {
-        return Module1.jxk();
+        return Module1.GetDialogBaseRuntimeClass();
     }
 
     internal static AFX_MSGMAP* GetWebAlertsMessageMap(CWebAlertsDlg* a) {
-        return Module1.jgf();
+        return Module1.GetWebAlertsBaseMessageMap();
     }
 
     internal static int OnWebAlertsHelpInfo(CWebAlertsDlg* a, tagHELPINFO* lpHelpInfo) {
         // Returning 1 marks the help request as handled, as in the password dialog.
-        Module1.jgi(a);
+        Module1.ShowWebAlertsHelp(a);
         return 1;
     }
 
@@ -1022,7 +1022,7 @@ internal unsafe partial class Module1 {
     }
 
     internal static void ClearIteratorList(std.aif* a) {
-        Module1.jhe(a);
+        Module1.TidyIteratorList(a);
     }
 
     internal static std.aim* AssignIteratorValue(std.aif* a, std.aim* b) {
@@ -1065,7 +1065,7 @@ internal unsafe partial class Module1 {
     }
 
     internal static std.aij* AllocateEmptyNode(std.ail* a) {
-        return Module1.jir(a, 0L, 0L);
+        return Module1.BuyEmptyNode(a, 0L, 0L);
     }
 
     internal static std.aij* AllocateNodeArray(std.aio* a, ulong _Count) {
@@ -1075,14 +1075,14 @@ internal unsafe partial class Module1 {
         if (576460752303423487ul < _Count) {
             _Dsize = (0xfffffffffffffffful);
         } else if (_Dsize < 4096ul) {
-            // Small node blocks come from operator new and large ones from glg, matching the split
+            // Small node blocks come from operator new and large ones from AllocateLargeBlock, matching the split
             // used for the int and uint arrays.
             if (_Dsize != (0x0ul)) {
                 return (std.aij*)Module1.@new(_Dsize);
             }
             return null;
         }
-        return (std.aij*)Module1.glg(_Dsize);
+        return (std.aij*)Module1.AllocateLargeBlock(_Dsize);
     }
 
     internal static std.aik* IdentityListHead(std.aik* _Val) {

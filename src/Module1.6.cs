@@ -97,7 +97,7 @@ internal partial class Module1
 	/// </summary>
 	internal unsafe static void CheckedMemoryCopy(void* _S1, ulong _S1max, void* _S2, ulong _N)
 	{
-		int num = Module1.jkl(_S1, _S1max, _S2, _N);
+		int num = Module1.memcpy_s(_S1, _S1max, _S2, _N);
 		switch (num)
 		{
 		case 0:
@@ -166,23 +166,23 @@ internal partial class Module1
 	/// </summary>
 	internal unsafe static int HandleLicenseConfigHelp(CLicenseConfigDlg* a, tagHELPINFO* lpHelpInfo)
 	{
-		Module1.jkn(a);
+		Module1.ShowLicenseConfigHelp(a);
 		return 1;
 	}
 
 	internal unsafe static void RegisterExitHandler()
 	{
-		Module1._atexit_m(&Module1.jmb);
+		Module1._atexit_m(&Module1.RunCrtShutdown);
 	}
 
 	internal unsafe static void RunCrtShutdown()
 	{
-		Module1.jdd();
+		Module1.NoOp();
 	}
 
 	internal unsafe static void* DeleteWebUtilsParams(WebUtils.WebUtilsParams* a, uint A_0)
 	{
-		Module1.jml(a);
+		Module1.DestroyWebUtilsParams(a);
 		bool flag = (A_0 & 1u) != 0u;
 		if (flag)
 		{
@@ -193,7 +193,7 @@ internal partial class Module1
 
 	internal unsafe static void ShutdownWebUtils(WebUtils* a)
 	{
-		Module1.jmj(a);
+		Module1.DestroyWebUtils(a);
 	}
 
 	/// <summary>
@@ -287,12 +287,12 @@ internal partial class Module1
 
 	internal unsafe static void RegisterSecondExitHandler()
 	{
-		Module1._atexit_m(&Module1.jor);
+		Module1._atexit_m(&Module1.ReleaseCrtState);
 	}
 
 	internal unsafe static void ReleaseCrtState()
 	{
-		Module1.jdd();
+		Module1.NoOp();
 	}
 
 	/// <summary>
@@ -324,12 +324,12 @@ internal partial class Module1
 
 	internal unsafe static void RegisterThirdExitHandler()
 	{
-		Module1._atexit_m(&Module1.jqw);
+		Module1._atexit_m(&Module1.ReleaseCrtStateAgain);
 	}
 
 	internal unsafe static void ReleaseCrtStateAgain()
 	{
-		Module1.jdd();
+		Module1.NoOp();
 	}
 
 	/// <summary>
@@ -342,7 +342,7 @@ internal partial class Module1
 
 	internal unsafe static int ConvertSystemTimeToOleDate(COleDateTime* a, _SYSTEMTIME* systimeSrc)
 	{
-		return Module1.jpk(systimeSrc, (double*)a);
+		return Module1.SystemTimeToVariantTime(systimeSrc, (double*)a);
 	}
 
 	/// <summary>
@@ -392,12 +392,12 @@ internal partial class Module1
 
 	internal unsafe static void RegisterFourthExitHandler()
 	{
-		Module1._atexit_m(&Module1.jud);
+		Module1._atexit_m(&Module1.ReleaseCrtExitState);
 	}
 
 	internal unsafe static void ReleaseCrtExitState()
 	{
-		Module1.jdd();
+		Module1.NoOp();
 	}
 
 	[SecurityCritical]
@@ -447,13 +447,13 @@ internal partial class Module1
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static bool ShouldRunNativeShutdown()
 	{
-		return (Module1.jux() && !Module1.gbz) || (Module1.juy() && !Module1.gcf && Module1.__scrt_current_native_startup_state == __scrt_native_startup_state.uninitialized);
+		return (Module1.HasPerProcessInitializers() && !Module1.IsPerProcessInitialized) || (Module1.HasNativeInitializers() && !Module1.IsNativeInitialized && Module1.__scrt_current_native_startup_state == __scrt_native_startup_state.uninitialized);
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static bool GetNativeStartupFlag()
 	{
-		return Module1.gbx;
+		return Module1.NativeStartupFlag;
 	}
 
 	internal static void ResetPendingExitCount()
@@ -495,7 +495,7 @@ internal partial class Module1
 	internal unsafe static void OnDefaultAppDomainInitFailed(LanguageSupport* a)
 	{
 		Module1.SetLoadErrorMessage((ErrorMessageHandle*)a, "The C++ module failed to load while attempting to initialize the default appdomain.\n");
-		Module1.jvb();
+		Module1.InitializeDefaultAppDomain();
 	}
 
 	[DebuggerStepThrough]
@@ -513,28 +513,28 @@ internal partial class Module1
 	}
 
 	/// <summary>
-	/// gcc is cleared after _cexit so a repeated call skips it; the startup state returns to
+	/// IsNativeCrtInitialized is cleared after _cexit so a repeated call skips it; the startup state returns to
 	/// uninitialized so shutdown checks see it.
 	/// </summary>
 	[SecurityCritical]
 	internal unsafe static int ExitNativeRuntime(void* cookie)
 	{
 		Module1._exit_callback();
-		Module1.gbz = false;
-		bool flag = Module1.gcc;
+		Module1.IsPerProcessInitialized = false;
+		bool flag = Module1.IsNativeCrtInitialized;
 		if (flag)
 		{
 			Module1._cexit();
 			Module1.__scrt_current_native_startup_state = __scrt_native_startup_state.uninitialized;
-			Module1.gcc = false;
+			Module1.IsNativeCrtInitialized = false;
 		}
-		Module1.gcf = false;
+		Module1.IsNativeInitialized = false;
 		return 0;
 	}
 
 	/// <summary>
-	/// Exchange lets only the first unload event through. gca is decremented before the exit
-	/// callback, which runs on every unload, while jvs runs only when gca reaches zero.
+	/// Exchange lets only the first unload event through. LoadCount is decremented before the exit
+	/// callback, which runs on every unload, while UnloadNativeModule runs only when LoadCount reaches zero.
 	/// </summary>
 	[SecurityCritical]
 	[PrePrepareMethod]
@@ -547,11 +547,11 @@ internal partial class Module1
 			bool flag2 = Interlocked.Exchange(ref Module1.ExitStatus, 1) == 0;
 			if (flag2)
 			{
-				bool flag3 = Interlocked.Decrement(ref Module1.gca) == 0;
+				bool flag3 = Interlocked.Decrement(ref Module1.LoadCount) == 0;
 				Module1.RunAppExitCallback();
 				if (flag3)
 				{
-					Module1.jvs();
+					Module1.UnloadNativeModule();
 				}
 			}
 		}
@@ -568,11 +568,11 @@ internal partial class Module1
 	{
 		try
 		{
-			bool flag = Interlocked.Decrement(ref Module1.gca) == 0;
+			bool flag = Interlocked.Decrement(ref Module1.LoadCount) == 0;
 			Module1.RunAppExitCallback();
 			if (flag)
 			{
-				Module1.jvs();
+				Module1.UnloadNativeModule();
 			}
 		}
 		catch (Exception nestedException)
@@ -620,10 +620,10 @@ internal partial class Module1
 			}
 			finally
 			{
-				Interlocked.Increment(ref Module1.gca);
+				Interlocked.Increment(ref Module1.LoadCount);
 				flag = true;
 			}
-			Module1.jvp(a);
+			Module1.InitializeModule(a);
 		}
 		catch (Exception innerException)
 		{
@@ -703,7 +703,7 @@ internal partial class Module1
 	internal unsafe static void SetStoredValue(object value)
 	{
 		Module1.PointerStore = null;
-		Module1.jwe(value);
+		Module1.AllocStoredValueHandle(value);
 	}
 
 	[SecurityCritical]
@@ -711,7 +711,7 @@ internal partial class Module1
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static bool HasStoredValue()
 	{
-		return Module1.jwf() != null;
+		return Module1.GetStoredTarget() != null;
 	}
 
 	[DebuggerStepThrough]
@@ -732,13 +732,13 @@ internal partial class Module1
 	[DebuggerStepThrough]
 	internal static void DecrementScopeCount()
 	{
-		// At zero jwg runs. Calls must pair with IncrementScopeCount or the count goes negative.
+		// At zero FreeStoredValueHandle runs. Calls must pair with IncrementScopeCount or the count goes negative.
 		int num = Module1.PointerCount;
 		Module1.PointerCount = num - 1;
 		bool flag = Module1.PointerCount == 0;
 		if (flag)
 		{
-			Module1.jwg();
+			Module1.FreeStoredValueHandle();
 		}
 	}
 
@@ -746,14 +746,14 @@ internal partial class Module1
 	[DebuggerStepThrough]
 	internal static void LockStoredValue()
 	{
-		Monitor.Enter(Module1.jwf());
+		Monitor.Enter(Module1.GetStoredTarget());
 	}
 
 	[SecurityCritical]
 	[DebuggerStepThrough]
 	internal static void UnlockStoredValue()
 	{
-		Monitor.Exit(Module1.jwf());
+		Monitor.Exit(Module1.GetStoredTarget());
 	}
 
 	[DebuggerStepThrough]
@@ -814,9 +814,9 @@ internal partial class Module1
 			// 256 bytes hold 32 eight-byte entries, hence the size of 32. Begin equals end, so the
 			// list starts empty. It returns 0 when no stored object exists.
 			IntPtr intPtr = Marshal.AllocHGlobal(256);
-			Module1.gdz = (delegate*<void>*)Module1.EncodePointer(intPtr.ToPointer());
-			Module1.ged = Module1.gdz;
-			Module1.gea = 32ul;
+			Module1.__onexitbegin_m = (delegate*<void>*)Module1.EncodePointer(intPtr.ToPointer());
+			Module1.__onexitend_m = Module1.__onexitbegin_m;
+			Module1.__exit_list_size_m = 32ul;
 			result = 1;
 		}
 		return result;

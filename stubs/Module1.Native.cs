@@ -15,25 +15,25 @@ internal partial class Module1
 
     internal static __scrt_native_startup_state __scrt_current_native_startup_state;
 
-    internal static bool gbx;
+    internal static bool NativeStartupFlag;
 
-    internal static bool gbz;
+    internal static bool IsPerProcessInitialized;
 
-    internal static int gca;
+    internal static int LoadCount;
 
-    internal static bool gcc;
+    internal static bool IsNativeCrtInitialized;
 
-    internal static bool gcf;
+    internal static bool IsNativeInitialized;
 
     /// <summary>
     /// Begin, end and capacity of the module's exit list, encoded as _initatexit_m stores them.
     /// Typed void*, since Mono cannot compile code that touches a pointer to a function pointer.
     /// </summary>
-    internal static unsafe void* gdz;
+    internal static unsafe void* __onexitbegin_m;
 
-    internal static unsafe void* ged;
+    internal static unsafe void* __onexitend_m;
 
-    internal static ulong gea;
+    internal static ulong __exit_list_size_m;
 
     /// <summary>The dialog whose help was last asked for; the help viewer itself is not here.</summary>
     internal static unsafe void* HelpShownFor;
@@ -57,14 +57,12 @@ internal partial class Module1
         return (void*)aligned;
     }
 
-    internal static unsafe void* glg(ulong size) => AllocateLargeBlock(size);
-
     internal static unsafe void FreeMemory(void* p) => delete(p);
 
     internal static unsafe void FreeMemory(void* p, ulong size) => delete(p, size);
 
     /// <summary>memcpy_s: 0 on success, 22 for a null argument, 34 when the count exceeds the room.</summary>
-    internal static unsafe int jkl(void* dest, ulong destSize, void* src, ulong count)
+    internal static unsafe int memcpy_s(void* dest, ulong destSize, void* src, ulong count)
     {
         if (count == 0ul)
         {
@@ -89,11 +87,7 @@ internal partial class Module1
     // ATL strings, through the string externs.
     internal static unsafe int CompareString(BdItem* str, char* other) => StringCompare(str, other);
 
-    internal static unsafe int jwt(BdItem* str, char* other) => StringCompare(str, other);
-
     internal static unsafe char* GetStringData(CharUnit* str) => StringGetString(str);
-
-    internal static unsafe char* jwy(CharUnit* str) => StringGetString(str);
 
     internal static unsafe int GetStringLength(CharUnit* str) => StringGetLength(str);
 
@@ -101,43 +95,39 @@ internal partial class Module1
 
     internal static unsafe void ReleaseString(BdItem* str) => DestroyString(str);
 
-    internal static unsafe void jxm(BdItem* str) => DestroyString(str);
-
-    internal static unsafe void jxb(BdItem* target, BdItem* source) => ConstructString(target, source);
-
-    internal static unsafe void gia(ServerId* target, ServerId* source) => *target = *source;
+    internal static unsafe void CopyConstructServerId(ServerId* target, ServerId* source) => *target = *source;
 
     // The C runtime's per-module exit list.
     internal static unsafe int _atexit_m(delegate*<void> function)
     {
-        var begin = (void**)DecodePointer(gdz);
-        var end = (void**)DecodePointer(ged);
+        var begin = (void**)DecodePointer(__onexitbegin_m);
+        var end = (void**)DecodePointer(__onexitend_m);
         if (begin == null)
         {
             return -1;
         }
         ulong count = (ulong)(end - begin);
-        if (count == gea)
+        if (count == __exit_list_size_m)
         {
-            begin = (void**)Marshal.ReAllocHGlobal((IntPtr)begin, (IntPtr)(long)(gea * 2ul * 8ul));
+            begin = (void**)Marshal.ReAllocHGlobal((IntPtr)begin, (IntPtr)(long)(__exit_list_size_m * 2ul * 8ul));
             end = begin + count;
-            gea *= 2ul;
+            __exit_list_size_m *= 2ul;
         }
         *end = EncodePointer(function);
-        gdz = EncodePointer(begin);
-        ged = EncodePointer(end + 1);
+        __onexitbegin_m = EncodePointer(begin);
+        __onexitend_m = EncodePointer(end + 1);
         return 0;
     }
 
     /// <summary>Runs the exit list newest first, each entry once, then frees it.</summary>
     internal static unsafe void _exit_callback()
     {
-        var begin = (void**)DecodePointer(gdz);
+        var begin = (void**)DecodePointer(__onexitbegin_m);
         if (begin == null)
         {
             return;
         }
-        for (var entry = (void**)DecodePointer(ged) - 1; entry >= begin; entry--)
+        for (var entry = (void**)DecodePointer(__onexitend_m) - 1; entry >= begin; entry--)
         {
             var function = (delegate*<void>)DecodePointer(*entry);
             *entry = EncodePointer(null);
@@ -147,8 +137,8 @@ internal partial class Module1
             }
         }
         Marshal.FreeHGlobal((IntPtr)begin);
-        gdz = ged = EncodePointer(null);
-        gea = 0ul;
+        __onexitbegin_m = __onexitend_m = EncodePointer(null);
+        __exit_list_size_m = 0ul;
     }
 
     internal static void _app_exit_callback()
@@ -168,11 +158,11 @@ internal partial class Module1
 
     internal static unsafe void ___CxxCallUnwindDelDtor(delegate*<void*, void> destructor, void* obj) => destructor(obj);
 
-    internal static bool jux() => false;
+    internal static bool HasPerProcessInitializers() => false;
 
-    internal static bool juy() => false;
+    internal static bool HasNativeInitializers() => false;
 
-    internal static void jvb()
+    internal static void InitializeDefaultAppDomain()
     {
     }
 
@@ -192,7 +182,7 @@ internal partial class Module1
     }
 
     /// <summary>The module's start-up stages, in order.</summary>
-    internal static unsafe void jvp(Reporting.LanguageSupport* support)
+    internal static unsafe void InitializeModule(Reporting.LanguageSupport* support)
     {
         OnDefaultAppDomainInitFailed(support);
         _initatexit_m();
@@ -212,14 +202,14 @@ internal partial class Module1
         RegisterUnloadEvents(support);
     }
 
-    internal static unsafe void jvs() => ExitNativeRuntime(null);
+    internal static unsafe void UnloadNativeModule() => ExitNativeRuntime(null);
 
     // The lock object that the scope count guards, held through a GC handle in PointerStore.
-    internal static unsafe void jwe(object value) => PointerStore = (void*)GCHandle.ToIntPtr(GCHandle.Alloc(value));
+    internal static unsafe void AllocStoredValueHandle(object value) => PointerStore = (void*)GCHandle.ToIntPtr(GCHandle.Alloc(value));
 
-    internal static unsafe object jwf() => PointerStore != null ? GCHandle.FromIntPtr((IntPtr)PointerStore).Target : null;
+    internal static unsafe object GetStoredTarget() => PointerStore != null ? GCHandle.FromIntPtr((IntPtr)PointerStore).Target : null;
 
-    internal static unsafe void jwg()
+    internal static unsafe void FreeStoredValueHandle()
     {
         if (PointerStore != null)
         {
@@ -228,21 +218,13 @@ internal partial class Module1
         }
     }
 
-    // Static objects whose destructors the exit list runs; their finalizers are named in Module1.
-    internal static void jmb() => RunCrtShutdown();
-
-    internal static void jor() => ReleaseCrtState();
-
-    internal static void jqw() => ReleaseCrtStateAgain();
-
-    internal static void jud() => ReleaseCrtExitState();
-
     /// <summary>Releases ATL's managed class factories; there are none without COM.</summary>
-    internal static void jcw()
+    internal static void ReleaseManagedClassFactories()
     {
     }
 
-    internal static void jdd()
+    /// <summary>The empty body that the static objects' constructors and destructors share.</summary>
+    internal static void NoOp()
     {
     }
 
@@ -255,13 +237,13 @@ internal partial class Module1
 
     internal static unsafe void ShowConfigureLicenseHelp(CConfigureLicenseServerDlg* dialog) => ShowHelp(dialog);
 
-    internal static unsafe void hga(CInternetProxyDlg* dialog) => ShowHelp(dialog);
+    internal static unsafe void ShowProxyHelp(CInternetProxyDlg* dialog) => ShowHelp(dialog);
 
-    internal static unsafe void irh(CPasswordDlg* dialog) => ShowHelp(dialog);
+    internal static unsafe void ShowPasswordHelp(CPasswordDlg* dialog) => ShowHelp(dialog);
 
-    internal static unsafe void jgi(CWebAlertsDlg* dialog) => ShowHelp(dialog);
+    internal static unsafe void ShowWebAlertsHelp(CWebAlertsDlg* dialog) => ShowHelp(dialog);
 
-    internal static unsafe void jkn(CLicenseConfigDlg* dialog) => ShowHelp(dialog);
+    internal static unsafe void ShowLicenseConfigHelp(CLicenseConfigDlg* dialog) => ShowHelp(dialog);
 
     // Message maps and runtime classes of the MFC classes.
     internal static unsafe AFX_MSGMAP* GetChangePasswordBaseMessageMap() => null;
@@ -274,77 +256,77 @@ internal partial class Module1
 
     internal static unsafe AFX_MSGMAP* GetCreateCleaningBaseMessageMap() => null;
 
-    internal static unsafe AFX_MSGMAP* hft() => null;
+    internal static unsafe AFX_MSGMAP* GetProxyDlgBaseMessageMap() => null;
 
-    internal static unsafe AFX_MSGMAP* hgd() => null;
+    internal static unsafe AFX_MSGMAP* GetLicenseConfigBaseMessageMap() => null;
 
-    internal static unsafe AFX_MSGMAP* hkm() => null;
+    internal static unsafe AFX_MSGMAP* GetDrillDownBaseMessageMap() => null;
 
-    internal static unsafe AFX_MSGMAP* hrm() => null;
+    internal static unsafe AFX_MSGMAP* GetFeatureListBaseMessageMap() => null;
 
-    internal static unsafe AFX_MSGMAP* hts() => null;
+    internal static unsafe AFX_MSGMAP* GetLicensesAppBaseMessageMap() => null;
 
-    internal static unsafe AFX_MSGMAP* hux() => null;
+    internal static unsafe AFX_MSGMAP* GetActivateBaseMessageMap() => null;
 
-    internal static unsafe AFX_MSGMAP* hvr() => null;
+    internal static unsafe AFX_MSGMAP* GetInstallDlgBaseMessageMap() => null;
 
-    internal static unsafe AFX_MSGMAP* ibc() => null;
+    internal static unsafe AFX_MSGMAP* GetConfirmBaseMessageMap() => null;
 
-    internal static unsafe AFX_MSGMAP* ibq() => null;
+    internal static unsafe AFX_MSGMAP* GetFinishBaseMessageMap() => null;
 
-    internal static unsafe AFX_MSGMAP* icc() => null;
+    internal static unsafe AFX_MSGMAP* GetSelectLicenseBaseMessageMap() => null;
 
-    internal static unsafe AFX_MSGMAP* icw() => null;
+    internal static unsafe AFX_MSGMAP* GetStudentBaseMessageMap() => null;
 
-    internal static unsafe AFX_MSGMAP* idk() => null;
+    internal static unsafe AFX_MSGMAP* GetRevokeDlgBaseMessageMap() => null;
 
-    internal static unsafe AFX_MSGMAP* ilk() => null;
+    internal static unsafe AFX_MSGMAP* GetRevokePageBaseMessageMap() => null;
 
-    internal static unsafe AFX_MSGMAP* ilu() => null;
+    internal static unsafe AFX_MSGMAP* GetContinueManualBaseMessageMap() => null;
 
-    internal static unsafe AFX_MSGMAP* imf() => null;
+    internal static unsafe AFX_MSGMAP* GetRvkFailedBaseMessageMap() => null;
 
-    internal static unsafe AFX_MSGMAP* imp() => null;
+    internal static unsafe AFX_MSGMAP* GetRvkFinishBaseMessageMap() => null;
 
-    internal static unsafe AFX_MSGMAP* imz() => null;
+    internal static unsafe AFX_MSGMAP* GetGenerateTicketBaseMessageMap() => null;
 
-    internal static unsafe AFX_MSGMAP* inj() => null;
+    internal static unsafe AFX_MSGMAP* GetInitiateBaseMessageMap() => null;
 
-    internal static unsafe AFX_MSGMAP* inx() => null;
+    internal static unsafe AFX_MSGMAP* GetReadConfirmBaseMessageMap() => null;
 
-    internal static unsafe AFX_MSGMAP* iol() => null;
+    internal static unsafe AFX_MSGMAP* GetReadPermissionBaseMessageMap() => null;
 
-    internal static unsafe AFX_MSGMAP* ioz() => null;
+    internal static unsafe AFX_MSGMAP* GetLicRvkConfirmBaseMessageMap() => null;
 
-    internal static unsafe AFX_MSGMAP* ipn() => null;
+    internal static unsafe AFX_MSGMAP* GetLicRvkPermissionBaseMessageMap() => null;
 
-    internal static unsafe AFX_MSGMAP* ipy() => null;
+    internal static unsafe AFX_MSGMAP* GetLicRvkSelectBaseMessageMap() => null;
 
-    internal static unsafe AFX_MSGMAP* irg() => null;
+    internal static unsafe AFX_MSGMAP* GetPasswordDlgBaseMessageMap() => null;
 
-    internal static unsafe AFX_MSGMAP* iyd() => null;
+    internal static unsafe AFX_MSGMAP* GetLicenseRemoveBaseMessageMap() => null;
 
-    internal static unsafe AFX_MSGMAP* iyp() => null;
+    internal static unsafe AFX_MSGMAP* GetRegistrationBaseMessageMap() => null;
 
-    internal static unsafe AFX_MSGMAP* izd() => null;
+    internal static unsafe AFX_MSGMAP* GetServerCodeEditBaseMessageMap() => null;
 
-    internal static unsafe AFX_MSGMAP* jfr() => null;
+    internal static unsafe AFX_MSGMAP* GetTraceOptionsBaseMessageMap() => null;
 
-    internal static unsafe AFX_MSGMAP* jgf() => null;
+    internal static unsafe AFX_MSGMAP* GetWebAlertsBaseMessageMap() => null;
 
     internal static unsafe CRuntimeClass* GetThisRuntimeClass() => null;
 
-    internal static unsafe CRuntimeClass* iku() => null;
+    internal static unsafe CRuntimeClass* GetRevokePageRuntimeClass() => null;
 
-    internal static unsafe CRuntimeClass* jxk() => null;
+    internal static unsafe CRuntimeClass* GetDialogBaseRuntimeClass() => null;
 
-    internal static unsafe CRuntimeClass* kfb() => null;
+    internal static unsafe CRuntimeClass* GetFeatureBaseRuntimeClass() => null;
 
-    internal static unsafe CRuntimeClass* kft() => null;
+    internal static unsafe CRuntimeClass* GetLicensesAppBaseRuntimeClass() => null;
 
-    internal static unsafe CRuntimeClass* kgc() => null;
+    internal static unsafe CRuntimeClass* GetCommonRuntimeClass() => null;
 
-    internal static unsafe CRuntimeClass* khb() => null;
+    internal static unsafe CRuntimeClass* GetHandlerBaseRuntimeClass() => null;
 
     // MFC window, dialog and GDI calls, through the externs that declare them.
     internal static unsafe int ShowWindowMessageBox(CWnd* window, char* text, char* caption, uint type) => WindowMessageBox(window, text, caption, type);
@@ -353,43 +335,13 @@ internal partial class Module1
 
     internal static unsafe int InitDialogBase(CDialog* dialog) => DialogOnInitDialog(dialog);
 
-    internal static unsafe void jzk(CDialog* dialog) => DialogOnOK(dialog);
-
-    internal static unsafe void kca(CWnd* window) => DestroyWindowObject(window);
-
-    internal static unsafe long kiv(CWnd* window, uint message, ulong wParam, long lParam) => WindowDefProc(window, message, wParam, lParam);
-
-    internal static unsafe uint jyt(CWnd* window) => WindowGetStyle(window);
-
-    internal static unsafe CGdiObject* kdt(void* handle) => GdiFromHandle(handle);
-
-    internal static unsafe int kap(CGdiObject* obj, void* handle) => GdiAttach(obj, handle);
-
-    internal static unsafe int kfi(CMenu* menu, HMENU__* handle) => MenuAttach(menu, handle);
-
-    internal static unsafe int glz(CListCtrl* list, uint mask, int item, char* text, uint state, uint stateMask, int image, long param) => InsertListItem(list, mask, item, text, state, stateMask, image, param);
-
-    internal static unsafe void kew(CMFCListCtrl* list) => DestroyMfcList(list);
-
-    internal static unsafe void kfw(LicMutex* mutex) => DestroyMutex(mutex);
-
-    internal static unsafe void khl(CRmsTicket* ticket) => DestroyTicket(ticket);
-
-    internal static unsafe void kiq(CUIntArray* array, long size, long growBy) => UIntArraySetSize(array, size, growBy);
-
-    internal static unsafe int kiw(_RTL_CRITICAL_SECTION* section, uint spinCount, uint flags) => InitCriticalSection(section, spinCount, flags);
-
-    internal static unsafe int jpk(_SYSTEMTIME* time, double* date) => SystemTimeToVariantTime(time, date);
-
     internal static unsafe bool CompareLicenseOptionValues(CLicenseOption* x, CLicenseOption* y) => LicenseOptionLess(x, y);
-
-    internal static unsafe bool jzi(CLicenseOption* x, CLicenseOption* y) => LicenseOptionEquals(x, y);
 
     internal static unsafe void UpdateWindowMenu(CWnd* window)
     {
     }
 
-    internal static unsafe void kiu(CWnd* window)
+    internal static unsafe void WindowInvalidate(CWnd* window)
     {
     }
 
@@ -408,71 +360,71 @@ internal partial class Module1
 
     internal static unsafe uint AddServerItem(CConfigureLicenseServerDlg* dialog, ServerItem* item, bool select) => 0u;
 
-    internal static unsafe void hkq(CLicenseDrillDownDlg* dialog)
+    internal static unsafe void InitDrillDownDlg(CLicenseDrillDownDlg* dialog)
     {
     }
 
-    internal static unsafe void htc(CLicenseManagerMenu* menu)
+    internal static unsafe void InitLicenseManagerMenu(CLicenseManagerMenu* menu)
     {
     }
 
-    internal static unsafe CLicensesApp* htv(CLicensesApp* app) => app;
+    internal static unsafe CLicensesApp* ConstructLicensesApp(CLicensesApp* app) => app;
 
-    internal static unsafe void hvu(ReadServerDetailsFunctor* functor)
+    internal static unsafe void RunReadServerDetails(ReadServerDetailsFunctor* functor)
     {
     }
 
-    internal static unsafe void hwc(CLicInstallDlg* dialog)
+    internal static unsafe void DestroyInstallDlgMembers(CLicInstallDlg* dialog)
     {
     }
 
-    internal static unsafe void hwn(CLicInstallDlg* dialog, bool enable)
+    internal static unsafe void SetInstallDlgControlsEnabled(CLicInstallDlg* dialog, bool enable)
     {
     }
 
-    internal static unsafe void icm(CLicInstSelectLicense* page)
+    internal static unsafe void UpdateSelectLicense(CLicInstSelectLicense* page)
     {
     }
 
-    internal static unsafe void idi(CLicRevokeDlg* dialog)
+    internal static unsafe void CleanUpRevokeDlg(CLicRevokeDlg* dialog)
     {
     }
 
-    internal static unsafe void iqm(CLicenseConfigDlg* dialog)
+    internal static unsafe void ClearLicenseConfigView(CLicenseConfigDlg* dialog)
     {
     }
 
-    internal static unsafe void iqn(CLicenseConfigDlg* dialog)
+    internal static unsafe void FillLicenseConfigView(CLicenseConfigDlg* dialog)
     {
     }
 
-    internal static unsafe void iqx(CLicenseConfigDlg* dialog, CLicenseProfile.TakeType take)
+    internal static unsafe void SetLicenseConfigTakeType(CLicenseConfigDlg* dialog, CLicenseProfile.TakeType take)
     {
     }
 
-    internal static unsafe void iyw(CRegistrationDlg* dialog)
+    internal static unsafe void UpdateRegistration(CRegistrationDlg* dialog)
     {
     }
 
-    internal static unsafe void izk(CServerCodeEditCtl* control)
+    internal static unsafe void OnServerCodeEditPaste(CServerCodeEditCtl* control)
     {
     }
 
-    internal static unsafe void izl(CServerCodeEditCtl* control)
+    internal static unsafe void OnServerCodeEditCutOrClear(CServerCodeEditCtl* control)
     {
     }
 
-    internal static unsafe int jft(TraceOptionsDlg* dialog) => 0;
+    internal static unsafe int CanCloseTraceOptions(TraceOptionsDlg* dialog) => 0;
 
-    internal static unsafe void jdt(zv* obj)
+    internal static unsafe void DestroyZvObject(zv* obj)
     {
     }
 
-    internal static unsafe void jml(WebUtils.WebUtilsParams* parameters)
+    internal static unsafe void DestroyWebUtilsParams(WebUtils.WebUtilsParams* parameters)
     {
     }
 
-    internal static unsafe void jmj(WebUtils* utils)
+    internal static unsafe void DestroyWebUtils(WebUtils* utils)
     {
     }
 
@@ -485,23 +437,23 @@ internal partial class Module1
 
     internal static unsafe std.ListBuffer* BuyServerNode(std.ServerNodeStorage* storage, void* next, void* prev) => null;
 
-    internal static unsafe std.DequeNode* gph(std.DequeAllocator* allocator, long next, long prev) => null;
+    internal static unsafe std.DequeNode* BuyDequeNode(std.DequeAllocator* allocator, long next, long prev) => null;
 
-    internal static unsafe std.MapNode* hlv(std.MapNodeBase* node, long next, long prev) => null;
+    internal static unsafe std.MapNode* BuyMapNode(std.MapNodeBase* node, long next, long prev) => null;
 
-    internal static unsafe std.ListNode2* hyu(std.ListHead2* head, long next, long prev) => null;
+    internal static unsafe std.ListNode2* BuyListNode(std.ListHead2* head, long next, long prev) => null;
 
-    internal static unsafe std.VkNode* ihj(std.VmHeader* head, long next, long prev) => null;
+    internal static unsafe std.VkNode* BuyVmNode(std.VmHeader* head, long next, long prev) => null;
 
-    internal static unsafe std.VoNode* ihk(std.VqHeader* head, long next, long prev) => null;
+    internal static unsafe std.VoNode* BuyVqNode(std.VqHeader* head, long next, long prev) => null;
 
-    internal static unsafe std.aij* jir(std.ail* head, long next, long prev) => null;
+    internal static unsafe std.aij* BuyEmptyNode(std.ail* head, long next, long prev) => null;
 
-    internal static unsafe void* hoh(std.SetContainer* container) => null;
+    internal static unsafe void* BuySetHeadNode(std.SetContainer* container) => null;
 
-    internal static unsafe void* hpx(std.SetContainerRef* container, CLicenseOption* key) => null;
+    internal static unsafe void* EmplaceOptionNode(std.SetContainerRef* container, CLicenseOption* key) => null;
 
-    internal static unsafe void hpd(std.OptionMap* map, std.OptionEntry* entry, CLicenseOption* key)
+    internal static unsafe void ConstructOptionEntry(std.OptionMap* map, std.OptionEntry* entry, CLicenseOption* key)
     {
     }
 
@@ -521,93 +473,93 @@ internal partial class Module1
     {
     }
 
-    internal static unsafe void gny(std.DequeRelease* release)
+    internal static unsafe void DestroyDequeRelease(std.DequeRelease* release)
     {
     }
 
-    internal static unsafe void hia(std.DequeContainer* container)
+    internal static unsafe void TidyDequeContainer(std.DequeContainer* container)
     {
     }
 
-    internal static unsafe void hib(std.StdBuffer* buffer)
+    internal static unsafe void TidyDequeBase(std.StdBuffer* buffer)
     {
     }
 
-    internal static unsafe void hky(std.ClientContainer* container)
+    internal static unsafe void TidyClientContainer(std.ClientContainer* container)
     {
     }
 
-    internal static unsafe void hjc(CLSProfile.ProfileInfo* first, CLSProfile.ProfileInfo* last, std.ProfileVectorIterator* target)
+    internal static unsafe void AssignProfileRange(CLSProfile.ProfileInfo* first, CLSProfile.ProfileInfo* last, std.ProfileVectorIterator* target)
     {
     }
 
-    internal static unsafe void hjd(BdItem* first, BdItem* last, std.BdVectorHead* target)
+    internal static unsafe void AssignStringRange(BdItem* first, BdItem* last, std.BdVectorHead* target)
     {
     }
 
-    internal static unsafe void hoj(std.SetIteratorClear* iterator)
+    internal static unsafe void ResetSetIterator(std.SetIteratorClear* iterator)
     {
     }
 
-    internal static unsafe void hqo(std.SetIteratorClear* iterator)
+    internal static unsafe void ReleaseSetIterator(std.SetIteratorClear* iterator)
     {
     }
 
-    internal static unsafe void hxc(std.IteratorBase* iterator)
+    internal static unsafe void ReleaseIteratorBase(std.IteratorBase* iterator)
     {
     }
 
-    internal static unsafe void hzd(std.DequeIterator2* iterator)
+    internal static unsafe void ReleaseDequeIterator(std.DequeIterator2* iterator)
     {
     }
 
-    internal static unsafe void hzy(std.DequeBlock* block)
+    internal static unsafe void DestructDequeBlock(std.DequeBlock* block)
     {
     }
 
-    internal static unsafe void iew(std.VdRange* range)
+    internal static unsafe void ReleaseVdRange(std.VdRange* range)
     {
     }
 
-    internal static unsafe void ifn(std.VaRange* range)
+    internal static unsafe void ReleaseVaRange(std.VaRange* range)
     {
     }
 
-    internal static unsafe void ijl(std.VdRange* range, std.LessCompare comparer)
+    internal static unsafe void SortRange(std.VdRange* range, std.LessCompare comparer)
     {
     }
 
-    internal static bool ijo(std.VcIterator first1, std.VcIterator last1, std.VcIterator first2, std.VcIterator last2, std.LessCompare comparer) => false;
+    internal static bool LexicographicalCompare(std.VcIterator first1, std.VcIterator last1, std.VcIterator first2, std.VcIterator last2, std.LessCompare comparer) => false;
 
-    internal static unsafe void ikc(std.VdRange* self, std.VbIterator where, std.VdRange* right, std.VbIterator first, std.VbIterator last, ulong count)
+    internal static unsafe void SpliceVdRange(std.VdRange* self, std.VbIterator where, std.VdRange* right, std.VbIterator first, std.VbIterator last, ulong count)
     {
     }
 
-    internal static unsafe void irt(std.wr* vector, int* value)
+    internal static unsafe void StoreIntElement(std.wr* vector, int* value)
     {
     }
 
-    internal static unsafe void isl(std.wr* vector)
+    internal static unsafe void TidyIntVector(std.wr* vector)
     {
     }
 
-    internal static unsafe void isv(std.wq* vector, std.wn* result, std.wm where, ulong count, bool* value)
+    internal static unsafe void InsertBoolValues(std.wq* vector, std.wn* result, std.wm where, ulong count, bool* value)
     {
     }
 
-    internal static unsafe void iti(std.ww* vector)
+    internal static unsafe void TidyUintVector(std.ww* vector)
     {
     }
 
-    internal static unsafe void itm(std.wm* iterator, long offset)
+    internal static unsafe void AdvanceBitIterator(std.wm* iterator, long offset)
     {
     }
 
-    internal static unsafe void ivv(std.wn first, std.wn last, bool* value)
+    internal static unsafe void FillBits(std.wn first, std.wn last, bool* value)
     {
     }
 
-    internal static unsafe int* iwf(int* first, int* last, int* dest, std.wv* allocator)
+    internal static unsafe int* CopyIntElements(int* first, int* last, int* dest, std.wv* allocator)
     {
         while (first != last)
         {
@@ -616,9 +568,9 @@ internal partial class Module1
         return dest;
     }
 
-    internal static unsafe uint* iwh(uint* first, uint* last, uint* dest, std.xb* allocator) => (uint*)iwf((int*)first, (int*)last, (int*)dest, null);
+    internal static unsafe uint* CopyUintElements(uint* first, uint* last, uint* dest, std.xb* allocator) => (uint*)CopyIntElements((int*)first, (int*)last, (int*)dest, null);
 
-    internal static unsafe void jhe(std.aif* list)
+    internal static unsafe void TidyIteratorList(std.aif* list)
     {
     }
 }

@@ -18,13 +18,13 @@ namespace ATL
 		[SpecialName]
 		public unsafe static void CopyFrom(BdItem* A_0, BdItem* A_1)
 		{
-			Module1.jxb(A_0, A_1);
+			Module1.ConstructString(A_0, A_1);
 		}
 
 		[SpecialName]
 		public unsafe static void Destroy(BdItem* A_0)
 		{
-			Module1.jxm(A_0);
+			Module1.DestroyString(A_0);
 		}
 
 		private long data;
@@ -38,13 +38,13 @@ internal struct MatchingServercode
 	[SpecialName]
 	public unsafe static void CopyFrom(MatchingServercode* A_0, MatchingServercode* A_1)
 	{
-		Module1.jxb((ATL.BdItem*)A_0, (ATL.BdItem*)A_1);
+		Module1.ConstructString((ATL.BdItem*)A_0, (ATL.BdItem*)A_1);
 	}
 
 	[SpecialName]
 	public unsafe static void Destroy(MatchingServercode* A_0)
 	{
-		Module1.jxm((ATL.BdItem*)A_0);
+		Module1.DestroyString((ATL.BdItem*)A_0);
 	}
 
 	private long data;
