@@ -587,17 +587,17 @@ internal partial class Module1
     {
     }
 
-    internal unsafe static ATL.BdItem** GetBdVectorArray(std.BdVector* vector)
+    internal unsafe static ATL.CString** GetStringVectorArray(std.StringVector* vector)
     {
-        return (ATL.BdItem**)((void*)vector);
+        return (ATL.CString**)((void*)vector);
     }
 
-    internal unsafe static std.BdVectorHead* ToBdVectorHead(std.BdVector* vector)
+    internal unsafe static std.StringVectorHead* ToStringVectorHead(std.StringVector* vector)
     {
-        return (std.BdVectorHead*)((void*)vector);
+        return (std.StringVectorHead*)((void*)vector);
     }
 
-    internal unsafe static void NoOpDestroyBdVector(std.BdVector* vector)
+    internal unsafe static void NoOpDestroyStringVector(std.StringVector* vector)
     {
     }
 
@@ -612,9 +612,9 @@ internal partial class Module1
         AssignProfileRange(_First, _Last, (std.ProfileVectorIterator*)((void*)container));
     }
 
-    internal unsafe static void RangeAssignBdContainer(std.StdBuffer* buffer, ATL.BdItem* _First, ATL.BdItem* _Last)
+    internal unsafe static void RangeAssignStringContainer(std.StdBuffer* buffer, ATL.CString* _First, ATL.CString* _Last)
     {
-        AssignStringRange(_First, _Last, (std.BdVectorHead*)((void*)buffer));
+        AssignStringRange(_First, _Last, (std.StringVectorHead*)((void*)buffer));
     }
 
     internal unsafe static std.ProfileVectorHead* ToProfileVectorHeadFromViewAlt(std.ProfileVectorView* view)
@@ -627,19 +627,19 @@ internal partial class Module1
         return (std.ProfileVectorIterator*)((void*)view);
     }
 
-    internal unsafe static std.BdVectorHead* ToBdVectorHeadFromView(std.BdVectorView* view)
+    internal unsafe static std.StringVectorHead* ToStringVectorHeadFromView(std.StringVectorView* view)
     {
-        return (std.BdVectorHead*)((void*)view);
+        return (std.StringVectorHead*)((void*)view);
     }
 
-    internal unsafe static ATL.BdItem** GetBdVectorArrayView(std.BdVector* vector)
+    internal unsafe static ATL.CString** GetStringVectorArrayView(std.StringVector* vector)
     {
-        return (ATL.BdItem**)((void*)vector);
+        return (ATL.CString**)((void*)vector);
     }
 
-    internal unsafe static std.BdVectorIterator* ToBdVectorIterator(std.BdVector* vector)
+    internal unsafe static std.StringVectorIterator* ToStringVectorIterator(std.StringVector* vector)
     {
-        return (std.BdVectorIterator*)((void*)vector);
+        return (std.StringVectorIterator*)((void*)vector);
     }
 
     internal unsafe static std.DequeNode* CreateDequeNode(std.DequeAllocator* allocator)
@@ -647,19 +647,19 @@ internal partial class Module1
         return BuyDequeNode(allocator, 0L, 0L);
     }
 
-    internal unsafe static std.BdVectorIterator* ToBdVectorIteratorFromView(std.BdVectorView* view)
+    internal unsafe static std.StringVectorIterator* ToStringVectorIteratorFromView(std.StringVectorView* view)
     {
-        return (std.BdVectorIterator*)((void*)view);
+        return (std.StringVectorIterator*)((void*)view);
     }
 
-    internal unsafe static std.BdVectorIterator* ToBdVectorIteratorFromVector(std.BdVector* vector)
+    internal unsafe static std.StringVectorIterator* ToStringVectorIteratorFromVector(std.StringVector* vector)
     {
-        return (std.BdVectorIterator*)((void*)vector);
+        return (std.StringVectorIterator*)((void*)vector);
     }
 
-    internal unsafe static std.BdVectorIterator* ToBdVectorIteratorFromViewAlt(std.BdVectorView* view)
+    internal unsafe static std.StringVectorIterator* ToStringVectorIteratorFromViewAlt(std.StringVectorView* view)
     {
-        return (std.BdVectorIterator*)((void*)view);
+        return (std.StringVectorIterator*)((void*)view);
     }
 
     internal unsafe static std.ProfileVectorHead* ReturnRbPointer(std.ProfileVectorHead* _Val)
@@ -677,12 +677,12 @@ internal partial class Module1
         return _Ptr;
     }
 
-    internal unsafe static ATL.BdItem* ReturnBdItemPointer(ATL.BdItem* _Ptr)
+    internal unsafe static ATL.CString* ReturnCStringPointer(ATL.CString* _Ptr)
     {
         return _Ptr;
     }
 
-    internal unsafe static void DestroyBdItem(std.BdVectorHead* allocator, ATL.BdItem* _Ptr)
+    internal unsafe static void DestroyCString(std.StringVectorHead* allocator, ATL.CString* _Ptr)
     {
         DestroyString(_Ptr);
     }
@@ -691,7 +691,7 @@ internal partial class Module1
     /// Destroys the item first and frees its memory only when bit 0 of flags is set. The address is
     /// returned either way, so it must not be dereferenced after a free.
     /// </summary>
-    internal unsafe static void* DestroyBdItemAndFree(ATL.BdItem* item, uint flags)
+    internal unsafe static void* DestroyCStringAndFree(ATL.CString* item, uint flags)
     {
         DestroyString(item);
         if ((flags & 1U) != 0U)

@@ -16,9 +16,9 @@ internal partial class Module1
     /// Reinterprets the record pointer, so the string buffer must sit at offset 0 of
     /// ServercodeFeatureInfo.
     /// </summary>
-    unsafe internal static BdItem* AsStringBuffer(ServercodeFeatureInfo* self)
+    unsafe internal static CString* AsStringBuffer(ServercodeFeatureInfo* self)
     {
-        return (BdItem*)self;
+        return (CString*)self;
     }
 
     unsafe internal static CRuntimeClass* GetHandlerRuntimeClass()
@@ -35,7 +35,7 @@ internal partial class Module1
     {
         // The record is released as its leading string buffer, which relies on the layout
         // AsStringBuffer assumes.
-        DestroyString((BdItem*)self);
+        DestroyString((CString*)self);
         if (((uint)flags & 1U) != 0U)
         {
             // The size passed here must equal the object's allocated size, because sized delete
@@ -47,7 +47,7 @@ internal partial class Module1
 
     unsafe internal static void ReleaseFeatureInfo(ServercodeFeatureInfo* self)
     {
-        DestroyString((BdItem*)self);
+        DestroyString((CString*)self);
     }
 
     unsafe internal static AFX_MSGMAP* GetInstallDlgMessageMap(CLicInstallDlg* self)
@@ -621,9 +621,9 @@ internal partial class Module1
         return (byte)(*(long*)self == *(long*)_Right ? 1 : 0) == 0;
     }
 
-    unsafe internal static BdItem* GetStringBufferFromVc(std.VcIterator* self)
+    unsafe internal static CString* GetStringBufferFromVc(std.VcIterator* self)
     {
-        return (BdItem*)(*(long*)self + 16L);
+        return (CString*)(*(long*)self + 16L);
     }
 
     /// <summary>
@@ -782,9 +782,9 @@ internal partial class Module1
         return (byte)(*(long*)self == *(long*)_Right ? 1 : 0) != 0;
     }
 
-    unsafe internal static BdItem* GetVbStringData(std.VbIterator* self)
+    unsafe internal static CString* GetVbStringData(std.VbIterator* self)
     {
-        return (BdItem*)(*(long*)self + 16L);
+        return (CString*)(*(long*)self + 16L);
     }
 
     unsafe internal static std.VbIterator* ResetVbIterator(std.VbIterator* self)
@@ -1041,7 +1041,7 @@ internal partial class Module1
         return _Val;
     }
 
-    unsafe internal static BdItem* IdentityStringBuffer(BdItem* _Val)
+    unsafe internal static CString* IdentityStringBuffer(CString* _Val)
     {
         return _Val;
     }
@@ -1050,7 +1050,7 @@ internal partial class Module1
     /// Strings need real destruction through DestroyString. The slots for raw pointers are left alone, since
     /// they own nothing.
     /// </summary>
-    unsafe internal static void DestroyVtString(std.VtBuffer* allocator, BdItem* _Ptr)
+    unsafe internal static void DestroyVtString(std.VtBuffer* allocator, CString* _Ptr)
     {
         DestroyString(_Ptr);
     }
@@ -1160,7 +1160,7 @@ internal partial class Module1
         return (std.VvBuffer*)self;
     }
 
-    unsafe internal static BdItem* IdentityStringArg(BdItem* _Arg)
+    unsafe internal static CString* IdentityStringArg(CString* _Arg)
     {
         return _Arg;
     }
@@ -1191,7 +1191,7 @@ internal partial class Module1
     /// <summary>
     /// Copies the string through ConstructString rather than bitwise, because the string owns its buffer.
     /// </summary>
-    unsafe internal static void AssignVtString(std.VtBuffer* allocator, BdItem* _Ptr, BdItem* value)
+    unsafe internal static void AssignVtString(std.VtBuffer* allocator, CString* _Ptr, CString* value)
     {
         ConstructString(_Ptr, value);
     }
@@ -1232,7 +1232,7 @@ internal partial class Module1
     /// Returns true only when StringCompare reports a negative comparison result, so equal strings are not
     /// less. This strict ordering is required for sorting.
     /// </summary>
-    unsafe internal static bool CompareStringLess(BdItem* str1, BdItem* str2)
+    unsafe internal static bool CompareStringLess(CString* str1, CString* str2)
     {
         return (byte)(StringCompare(str1, StringGetString((CharUnit*)str2)) < 0 ? 1 : 0) != 0;
     }
@@ -1247,7 +1247,7 @@ internal partial class Module1
         return LexicographicalCompare(_First1, _Last1, _First2, _Last2, comparer);
     }
 
-    unsafe internal static BdItem* IdentityStringPointer(BdItem* _Arg)
+    unsafe internal static CString* IdentityStringPointer(CString* _Arg)
     {
         return _Arg;
     }
@@ -1258,7 +1258,7 @@ internal partial class Module1
         return self;
     }
 
-    unsafe internal static BdItem* IdentityStringRef(BdItem* _Arg)
+    unsafe internal static CString* IdentityStringRef(CString* _Arg)
     {
         return _Arg;
     }
@@ -1273,9 +1273,9 @@ internal partial class Module1
         return (byte)(*(long*)self == *(long*)_Right ? 1 : 0) != 0;
     }
 
-    unsafe internal static BdItem* GetVnStringData(std.VnIterator* self)
+    unsafe internal static CString* GetVnStringData(std.VnIterator* self)
     {
-        return (BdItem*)(*(long*)self + 16L);
+        return (CString*)(*(long*)self + 16L);
     }
 
     unsafe internal static std.VnIterator* CopyVcToVn(std.VcIterator* self, std.VnIterator* target)
@@ -1284,9 +1284,9 @@ internal partial class Module1
         return target;
     }
 
-    unsafe internal static BdItem* GetUyStringData(std.StringIterator* self)
+    unsafe internal static CString* GetUyStringData(std.StringIterator* self)
     {
-        return (BdItem*)(*(long*)self + 16L);
+        return (CString*)(*(long*)self + 16L);
     }
 
     unsafe internal static void InsertVdRange(std.VdRange* self, std.VbIterator _Where, std.VdRange* _Right, std.VbIterator _First, std.VbIterator _Last, ulong _Count)
@@ -1302,12 +1302,12 @@ internal partial class Module1
     /// Must stay consistent with CompareStringLess, because the sort and the lexicographic range
     /// comparison both depend on the same strict order.
     /// </summary>
-    unsafe internal static bool CompareWdLess(std.LessCompare* self, BdItem* _Left, BdItem* _Right)
+    unsafe internal static bool CompareWdLess(std.LessCompare* self, CString* _Left, CString* _Right)
     {
         return (byte)(StringCompare(_Left, StringGetString((CharUnit*)_Right)) < 0 ? 1 : 0) != 0;
     }
 
-    unsafe internal static void AssignVtStringRef(std.VtBuffer* allocator, BdItem* _Ptr, BdItem* value)
+    unsafe internal static void AssignVtStringRef(std.VtBuffer* allocator, CString* _Ptr, CString* value)
     {
         ConstructString(_Ptr, value);
     }
@@ -1336,7 +1336,7 @@ internal partial class Module1
         return GetCommonRuntimeClass();
     }
 
-    unsafe internal static void SetRvkBaseFileFilter(CLicRvkBase* self, BdItem* filter, BdItem* extension)
+    unsafe internal static void SetRvkBaseFileFilter(CLicRvkBase* self, CString* filter, CString* extension)
     {
     }
 

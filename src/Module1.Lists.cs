@@ -51,7 +51,7 @@ internal partial class Module1
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool AreStringsEqual(ATL.BdItem* str1, ATL.BdItem* str2) => CompareString(str1, GetStringData((ATL.CharUnit*)str2)) == 0;
+    internal static unsafe bool AreStringsEqual(ATL.CString* str1, ATL.CString* str2) => CompareString(str1, GetStringData((ATL.CharUnit*)str2)) == 0;
 
     /// <summary>
     /// Dialog resource IDs are 16-bit, so only the low 16 bits of nIDTemplate reach the template
@@ -414,7 +414,7 @@ internal partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool CompareLicenseOptions(pLicenseOptionCompare* comparer, CLicenseOption* x, CLicenseOption* y) => CompareLicenseOptionValues(x, y);
 
-    internal static unsafe void ReleaseLicenseInfo(LicenseInfo* info) => ReleaseString((ATL.BdItem*)info);
+    internal static unsafe void ReleaseLicenseInfo(LicenseInfo* info) => ReleaseString((ATL.CString*)info);
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool AreOptionNodesNotEqual(std.OptionNodeCursor* self, std.OptionNodeCursor* _Right) => (*(long*)self == *(long*)_Right ? 1 : 0) == 0;
@@ -599,7 +599,7 @@ internal partial class Module1
     internal static unsafe int RemoveFileSpec(char* pszPath) => PathRemoveFileSpecW(pszPath);
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool IsServerNameValid(ATL.BdItem* serverName) => ValidateServerName(serverName);
+    internal static unsafe bool IsServerNameValid(ATL.CString* serverName) => ValidateServerName(serverName);
 
     internal static unsafe CRuntimeClass* GetConfigureLicenseRuntimeClass() => GetThisRuntimeClass();
 
@@ -641,28 +641,28 @@ internal partial class Module1
 
     internal static unsafe void InitServerMenu(CConfigureLicenseServerDlg* dialog, CMenu* pMenu) => UpdateWindowMenu((CWnd*)dialog);
 
-    internal static unsafe void ReleaseServerString(ATL.PathString* path) => ReleaseString((ATL.BdItem*)path);
+    internal static unsafe void ReleaseServerString(ATL.PathString* path) => ReleaseString((ATL.CString*)path);
 
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool AreServerNamesEqual(ATL.BdItem* str1, ATL.BdItem* str2) => CompareString(str1, GetStringData((ATL.CharUnit*)str2)) == 0;
+    internal static unsafe bool AreServerNamesEqual(ATL.CString* str1, ATL.CString* str2) => CompareString(str1, GetStringData((ATL.CharUnit*)str2)) == 0;
 
     [SpecialName]
     internal static unsafe MatchingServercode* AssignMatchingServercodeCopy(MatchingServercode* servercodeEntry, MatchingServercode* source)
     {
-        AssignString((ATL.BdItem*)servercodeEntry, (ATL.BdItem*)source);
+        AssignString((ATL.CString*)servercodeEntry, (ATL.CString*)source);
         return servercodeEntry;
     }
 
     /// <summary>
     /// Replaces the entry text with servercode and returns the entry for chaining.
     /// </summary>
-    internal static unsafe MatchingServercode* AssignMatchingServercode(MatchingServercode* servercodeEntry, ATL.BdItem* servercode)
+    internal static unsafe MatchingServercode* AssignMatchingServercode(MatchingServercode* servercodeEntry, ATL.CString* servercode)
     {
-        AssignString((ATL.BdItem*)servercodeEntry, servercode);
+        AssignString((ATL.CString*)servercodeEntry, servercode);
         return servercodeEntry;
     }
 
-    internal static unsafe void ReleaseMatchingServercode(MatchingServercode* servercodeEntry) => ReleaseString((ATL.BdItem*)servercodeEntry);
+    internal static unsafe void ReleaseMatchingServercode(MatchingServercode* servercodeEntry) => ReleaseString((ATL.CString*)servercodeEntry);
 
     internal static unsafe int RemoveServerFileSpec(ATL.PathString* path)
     {
@@ -679,7 +679,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe ATL.PathString* AssignServerPath(ATL.PathString* path, char* pszPath)
     {
-        AssignString((ATL.BdItem*)path, pszPath);
+        AssignString((ATL.CString*)path, pszPath);
         return path;
     }
 

@@ -108,7 +108,7 @@ internal partial class Module1
     [DllImport("licenses_native", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe static extern int StringCompare(BdItem* p0, char* p1);
+    internal unsafe static extern int StringCompare(CString* p0, char* p1);
 
     [DllImport("licenses_native", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
@@ -130,7 +130,7 @@ internal partial class Module1
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe static extern void PasswordSetText(CLS_Password* p0, BdItem* p1);
+    internal unsafe static extern void PasswordSetText(CLS_Password* p0, CString* p1);
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
@@ -150,16 +150,16 @@ internal partial class Module1
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static extern bool PasswordCheck(CLS_Password* p0, BdItem* p1);
+    internal unsafe static extern bool PasswordCheck(CLS_Password* p0, CString* p1);
 
     [DllImport("licenses_native", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe static extern BdItem* ConstructString(BdItem* p0, sbyte* p1);
+    internal unsafe static extern CString* ConstructString(CString* p0, sbyte* p1);
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe static extern BdItem* TranslateText(Translate* p0, BdItem* p1, BdItem* p2);
+    internal unsafe static extern CString* TranslateText(Translate* p0, CString* p1, CString* p2);
 
     [DllImport("licenses_native", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
@@ -179,7 +179,7 @@ internal partial class Module1
     [DllImport("licenses_native", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe static extern void DDX_Text(CDataExchange* p0, int p1, BdItem* p2);
+    internal unsafe static extern void DDX_Text(CDataExchange* p0, int p1, CString* p2);
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
@@ -221,27 +221,27 @@ internal partial class Module1
     [DllImport("licenses_native", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe static extern BdItem* AssignString(BdItem* p0, BdItem* p1);
+    internal unsafe static extern CString* AssignString(CString* p0, CString* p1);
 
     [DllImport("licenses_native", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe static extern BdItem* ConstructString(BdItem* p0, char* p1);
+    internal unsafe static extern CString* ConstructString(CString* p0, char* p1);
 
     [DllImport("licenses_native", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe static extern BdItem* ConstructString(BdItem* p0, BdItem* p1);
+    internal unsafe static extern CString* ConstructString(CString* p0, CString* p1);
 
     [DllImport("licenses_native", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe static extern void DestroyString(BdItem* p0);
+    internal unsafe static extern void DestroyString(CString* p0);
 
     [DllImport("licenses_native", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe static extern BdItem* ConstructString(BdItem* p0);
+    internal unsafe static extern CString* ConstructString(CString* p0);
 
     [DllImport("licenses_native", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
@@ -279,7 +279,7 @@ internal partial class Module1
     [DllImport("licenses_native", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe static extern int StringCompareNoCase(BdItem* p0, char* p1);
+    internal unsafe static extern int StringCompareNoCase(CString* p0, char* p1);
 
     [DllImport("licenses_native", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
@@ -338,15 +338,15 @@ internal partial class Module1
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe static extern uint GetCommuterInfo(CSafeNetHelper* p0, BdItem* p1, BdItem* p2, commuter_info_struct* p3);
+    internal unsafe static extern uint GetCommuterInfo(CSafeNetHelper* p0, CString* p1, CString* p2, commuter_info_struct* p3);
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe static extern uint QueryServerLicense(CSafeNetHelper* p0, ServerId* p1, BdItem* p2, BdItem* p3, int* p4);
+    internal unsafe static extern uint QueryServerLicense(CSafeNetHelper* p0, ServerId* p1, CString* p2, CString* p3, int* p4);
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe static extern uint CheckInLicense(CSafeNetHelper* p0, BdItem* p1, BdItem* p2);
+    internal unsafe static extern uint CheckInLicense(CSafeNetHelper* p0, CString* p1, CString* p2);
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
@@ -354,7 +354,7 @@ internal partial class Module1
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe static extern uint GetFeatureInfo(CSafeNetHelper* p0, BdItem* p1, BdItem* p2, feature_info_struct* p3);
+    internal unsafe static extern uint GetFeatureInfo(CSafeNetHelper* p0, CString* p1, CString* p2, feature_info_struct* p3);
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
@@ -363,11 +363,11 @@ internal partial class Module1
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static extern bool GetCommuterLockCode(CSafeNetHelper* p0, BdItem* p1, BdItem* p2, BdItem* p3);
+    internal unsafe static extern bool GetCommuterLockCode(CSafeNetHelper* p0, CString* p1, CString* p2, CString* p3);
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe static extern BdItem* GetLicenseOptionName(BdItem* p0, CLicenseOption* p1);
+    internal unsafe static extern CString* GetLicenseOptionName(CString* p0, CLicenseOption* p1);
 
     [DllImport("licenses_native", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
@@ -381,7 +381,7 @@ internal partial class Module1
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe static extern BdItem* GetLicenseOptionDescription(BdItem* p0, CLicenseOption* p1);
+    internal unsafe static extern CString* GetLicenseOptionDescription(CString* p0, CLicenseOption* p1);
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
@@ -514,7 +514,7 @@ internal partial class Module1
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe static extern BdItem* NormalizeString(BdItem* p0);
+    internal unsafe static extern CString* NormalizeString(CString* p0);
 
     [DllImport("licenses_native", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
@@ -622,7 +622,7 @@ internal partial class Module1
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static extern bool ValidateServer(LicenseUtils* p0, BdItem* p1, BdItem* p2);
+    internal unsafe static extern bool ValidateServer(LicenseUtils* p0, CString* p1, CString* p2);
 
     [DllImport("licenses_native", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
@@ -632,17 +632,17 @@ internal partial class Module1
     [DllImport("licenses_native", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe static extern void WindowGetText(CWnd* p0, BdItem* p1);
+    internal unsafe static extern void WindowGetText(CWnd* p0, CString* p1);
 
     [DllImport("licenses_native", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe static extern __POSITION* StringListAddTail(CStringList* p0, BdItem* p1);
+    internal unsafe static extern __POSITION* StringListAddTail(CStringList* p0, CString* p1);
 
     [DllImport("licenses_native", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe static extern void ListBoxGetText(CListBox* p0, int p1, BdItem* p2);
+    internal unsafe static extern void ListBoxGetText(CListBox* p0, int p1, CString* p2);
 
     [DllImport("licenses_native", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
@@ -662,32 +662,32 @@ internal partial class Module1
     [DllImport("licenses_native", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe static extern BdItem* StringLeft(BdItem* p0, BdItem* p1, int p2);
+    internal unsafe static extern CString* StringLeft(CString* p0, CString* p1, int p2);
 
     [DllImport("licenses_native", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe static extern BdItem* StringMid(BdItem* p0, BdItem* p1, int p2, int p3);
+    internal unsafe static extern CString* StringMid(CString* p0, CString* p1, int p2, int p3);
 
     [DllImport("licenses_native", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe static extern BdItem* StringTrim(BdItem* p0);
+    internal unsafe static extern CString* StringTrim(CString* p0);
 
     [DllImport("licenses_native", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe static extern int StringFind(BdItem* p0, char* p1, int p2);
+    internal unsafe static extern int StringFind(CString* p0, char* p1, int p2);
 
     [DllImport("licenses_native", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe static extern BdItem* StringTokenize(BdItem* p0, BdItem* p1, char* p2, int* p3);
+    internal unsafe static extern CString* StringTokenize(CString* p0, CString* p1, char* p2, int* p3);
 
     [DllImport("licenses_native", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe static extern BdItem* AppendString(BdItem* p0, CharUnit* p1);
+    internal unsafe static extern CString* AppendString(CString* p0, CharUnit* p1);
 
     [DllImport("licenses_native", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
@@ -697,17 +697,17 @@ internal partial class Module1
     [DllImport("licenses_native", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe static extern IAtlStringMgr* StringGetManager(BdItem* p0);
+    internal unsafe static extern IAtlStringMgr* StringGetManager(CString* p0);
 
     [DllImport("licenses_native", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe static extern BdItem* ConstructString(BdItem* p0, sbyte* p1, IAtlStringMgr* p2);
+    internal unsafe static extern CString* ConstructString(CString* p0, sbyte* p1, IAtlStringMgr* p2);
 
     [DllImport("licenses_native", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe static extern BdItem* ConstructString(BdItem* p0, IAtlStringMgr* p1);
+    internal unsafe static extern CString* ConstructString(CString* p0, IAtlStringMgr* p1);
 
     [DllImport("licenses_native", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
@@ -733,7 +733,7 @@ internal partial class Module1
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe static extern uint GetLicenseStatus(CSafeNetHelper* p0, BdItem* p1, BdItem* p2, uint* p3);
+    internal unsafe static extern uint GetLicenseStatus(CSafeNetHelper* p0, CString* p1, CString* p2, uint* p3);
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
@@ -751,7 +751,7 @@ internal partial class Module1
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe static extern BdItem* DateFormat(ClsDate* p0, BdItem* p1);
+    internal unsafe static extern CString* DateFormat(ClsDate* p0, CString* p1);
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
@@ -781,7 +781,7 @@ internal partial class Module1
     [DllImport("licenses_native", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe static extern void ComboGetText(CComboBox* p0, int p1, BdItem* p2);
+    internal unsafe static extern void ComboGetText(CComboBox* p0, int p1, CString* p2);
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
@@ -849,7 +849,7 @@ internal partial class Module1
     [DllImport("licenses_native", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe static extern int ReadLine(CStdioFile* p0, BdItem* p1);
+    internal unsafe static extern int ReadLine(CStdioFile* p0, CString* p1);
 
     [DllImport("licenses_native", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
@@ -863,12 +863,12 @@ internal partial class Module1
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe static extern BdItem* GetComputerNameString(BdItem* p0);
+    internal unsafe static extern CString* GetComputerNameString(CString* p0);
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static extern bool IsServerReachable(LicenseUtils* p0, BdItem* p1);
+    internal unsafe static extern bool IsServerReachable(LicenseUtils* p0, CString* p1);
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
@@ -902,7 +902,7 @@ internal partial class Module1
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe static extern BdItem* CombinePath(BdItem* p0, BdItem* p1, BdItem* p2);
+    internal unsafe static extern CString* CombinePath(CString* p0, CString* p1, CString* p2);
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
@@ -915,15 +915,15 @@ internal partial class Module1
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static extern bool IsValidAddress(BdItem* p0);
+    internal unsafe static extern bool IsValidAddress(CString* p0);
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe static extern BdItem* GetAppDataPath(BdItem* p0);
+    internal unsafe static extern CString* GetAppDataPath(CString* p0);
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe static extern ServerItem* FindServer(LicenseUtils* p0, BdItem* p1);
+    internal unsafe static extern ServerItem* FindServer(LicenseUtils* p0, CString* p1);
 
     [DllImport("licenses_native", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
@@ -940,11 +940,11 @@ internal partial class Module1
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe static extern BdItem* GetInstallPath(BdItem* p0);
+    internal unsafe static extern CString* GetInstallPath(CString* p0);
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe static extern BdItem* GetFullPath(BdItem* p0, BdItem* p1);
+    internal unsafe static extern CString* GetFullPath(CString* p0, CString* p1);
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
@@ -952,19 +952,19 @@ internal partial class Module1
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe static extern BdItem* GetHelpFilePath();
+    internal unsafe static extern CString* GetHelpFilePath();
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe static extern BdItem* GetLogFilePath();
+    internal unsafe static extern CString* GetLogFilePath();
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe static extern uint GetServerName(CSafeNetHelper* p0, int p1, BdItem* p2);
+    internal unsafe static extern uint GetServerName(CSafeNetHelper* p0, int p1, CString* p2);
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe static extern uint GetServerName(CSafeNetHelper* p0, ServerId* p1, BdItem* p2);
+    internal unsafe static extern uint GetServerName(CSafeNetHelper* p0, ServerId* p1, CString* p2);
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
@@ -1014,12 +1014,12 @@ internal partial class Module1
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe static extern void SplitPath(BdItem* p0, BdItem* p1, BdItem* p2);
+    internal unsafe static extern void SplitPath(CString* p0, CString* p1, CString* p2);
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static extern bool GetServerVersion(CSafeNetHelper* p0, ServerId* p1, BdItem* p2);
+    internal unsafe static extern bool GetServerVersion(CSafeNetHelper* p0, ServerId* p1, CString* p2);
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
@@ -1052,7 +1052,7 @@ internal partial class Module1
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe static extern uint CheckOutLicense(CSafeNetHelper* p0, BdItem* p1, BdItem* p2);
+    internal unsafe static extern uint CheckOutLicense(CSafeNetHelper* p0, CString* p1, CString* p2);
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
@@ -1073,15 +1073,15 @@ internal partial class Module1
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe static extern BdItem* GetServerDescription(LicenseUtils* p0, BdItem* p1);
+    internal unsafe static extern CString* GetServerDescription(LicenseUtils* p0, CString* p1);
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe static extern BdItem* tr(BdItem* p0, BdItem* p1, BdItem* p2);
+    internal unsafe static extern CString* tr(CString* p0, CString* p1, CString* p2);
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe static extern BdItem* ResolveServerName(LicenseUtils* p0, BdItem* p1, BdItem* p2);
+    internal unsafe static extern CString* ResolveServerName(LicenseUtils* p0, CString* p1, CString* p2);
 
     [DllImport("licenses_native", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
@@ -1180,7 +1180,7 @@ internal partial class Module1
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static extern bool DirectoryExists(BdItem* p0);
+    internal unsafe static extern bool DirectoryExists(CString* p0);
 
     [DllImport("licenses_native", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
@@ -1200,7 +1200,7 @@ internal partial class Module1
     [DllImport("licenses_native", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe static extern BdItem* AssignString(BdItem* p0, sbyte* p1);
+    internal unsafe static extern CString* AssignString(CString* p0, sbyte* p1);
 
     [DllImport("licenses_native", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
@@ -1225,7 +1225,7 @@ internal partial class Module1
     [DllImport("licenses_native", EntryPoint = "AssignStringChars", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe static extern BdItem* AssignString(BdItem* p0, char* p1);
+    internal unsafe static extern CString* AssignString(CString* p0, char* p1);
 
     [DllImport("licenses_native", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
@@ -1251,7 +1251,7 @@ internal partial class Module1
     [DllImport("licenses_native", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe static extern BdItem* FileDialogGetPathName(CFileDialog* p0, BdItem* p1);
+    internal unsafe static extern CString* FileDialogGetPathName(CFileDialog* p0, CString* p1);
 
     [DllImport("licenses_native", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
@@ -1274,11 +1274,11 @@ internal partial class Module1
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe static extern BdItem* GetFileName(BdItem* p0, BdItem* p1);
+    internal unsafe static extern CString* GetFileName(CString* p0, CString* p1);
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe static extern BdItem* GetFileExtension(BdItem* p0, BdItem* p1);
+    internal unsafe static extern CString* GetFileExtension(CString* p0, CString* p1);
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
@@ -1330,7 +1330,7 @@ internal partial class Module1
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe static extern BdItem* ProfileDisplayName(BdItem* p0, CLSProfile.ProfileInfo* p1);
+    internal unsafe static extern CString* ProfileDisplayName(CString* p0, CLSProfile.ProfileInfo* p1);
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
@@ -1342,11 +1342,11 @@ internal partial class Module1
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe static extern BdItem* LicenseProfileGetName(CLicenseProfile* p0, BdItem* p1);
+    internal unsafe static extern CString* LicenseProfileGetName(CLicenseProfile* p0, CString* p1);
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe static extern BdItem* ProfileDisplayName(BdItem* p0, BdItem* p1, BdItem* p2);
+    internal unsafe static extern CString* ProfileDisplayName(CString* p0, CString* p1, CString* p2);
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
@@ -1354,19 +1354,19 @@ internal partial class Module1
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe static extern void LicenseProfileSetName(CLicenseProfile* p0, BdItem* p1);
+    internal unsafe static extern void LicenseProfileSetName(CLicenseProfile* p0, CString* p1);
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe static extern void LicenseProfileSetDescription(CLicenseProfile* p0, BdItem* p1);
+    internal unsafe static extern void LicenseProfileSetDescription(CLicenseProfile* p0, CString* p1);
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe static extern BdItem* LicenseProfileGetDescription(CLicenseProfile* p0, BdItem* p1);
+    internal unsafe static extern CString* LicenseProfileGetDescription(CLicenseProfile* p0, CString* p1);
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe static extern void LicenseProfileSetPath(CLicenseProfile* p0, BdItem* p1);
+    internal unsafe static extern void LicenseProfileSetPath(CLicenseProfile* p0, CString* p1);
 
     [DllImport("licenses_native", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
@@ -1380,11 +1380,11 @@ internal partial class Module1
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe static extern BdItem* GetDirectoryName(BdItem* p0);
+    internal unsafe static extern CString* GetDirectoryName(CString* p0);
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe static extern BdItem* LicenseProfileGetPath(CLicenseProfile* p0, BdItem* p1);
+    internal unsafe static extern CString* LicenseProfileGetPath(CLicenseProfile* p0, CString* p1);
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
@@ -1420,7 +1420,7 @@ internal partial class Module1
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe static extern BdItem* ClientGetName(CLicenseClient* p0, BdItem* p1);
+    internal unsafe static extern CString* ClientGetName(CLicenseClient* p0, CString* p1);
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
@@ -1429,15 +1429,15 @@ internal partial class Module1
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe static extern BdItem* ClientGetHost(CLicenseClient* p0, BdItem* p1);
+    internal unsafe static extern CString* ClientGetHost(CLicenseClient* p0, CString* p1);
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe static extern BdItem* ClientGetUser(CLicenseClient* p0, BdItem* p1);
+    internal unsafe static extern CString* ClientGetUser(CLicenseClient* p0, CString* p1);
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe static extern CLicenseOption* ConstructLicenseOption(CLicenseOption* p0, BdItem* p1);
+    internal unsafe static extern CLicenseOption* ConstructLicenseOption(CLicenseOption* p0, CString* p1);
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
@@ -1455,7 +1455,7 @@ internal partial class Module1
     [DllImport("licenses_native", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe static extern BdItem* GetListItemText(CListCtrl* p0, BdItem* p1, int p2, int p3);
+    internal unsafe static extern CString* GetListItemText(CListCtrl* p0, CString* p1, int p2, int p3);
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
@@ -1473,7 +1473,7 @@ internal partial class Module1
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe static extern BdItem* LicenseOptionGetFeature(CLicenseOption* p0, BdItem* p1);
+    internal unsafe static extern CString* LicenseOptionGetFeature(CLicenseOption* p0, CString* p1);
 
     [DllImport("licenses_native", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
@@ -1508,7 +1508,7 @@ internal partial class Module1
     [DllImport("licenses_native", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe static extern int MenuGetString(CMenu* p0, uint p1, BdItem* p2, uint p3);
+    internal unsafe static extern int MenuGetString(CMenu* p0, uint p1, CString* p2, uint p3);
 
     [DllImport("licenses_native", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
@@ -1605,11 +1605,11 @@ internal partial class Module1
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe static extern LicSharedMutex* ConstructSharedMutex(LicSharedMutex* p0, BdItem* p1);
+    internal unsafe static extern LicSharedMutex* ConstructSharedMutex(LicSharedMutex* p0, CString* p1);
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe static extern BdItem* GetSharedMutexName(BdItem* p0);
+    internal unsafe static extern CString* GetSharedMutexName(CString* p0);
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
@@ -1641,7 +1641,7 @@ internal partial class Module1
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe static extern BdItem* GetHelpTopicPath(BdItem* p0, BdItem* p1);
+    internal unsafe static extern CString* GetHelpTopicPath(CString* p0, CString* p1);
 
     [DllImport("licenses_native", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
@@ -1650,7 +1650,7 @@ internal partial class Module1
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe static extern void InitLanguageTranslation(PO_TYPE p0, BdItem* p1);
+    internal unsafe static extern void InitLanguageTranslation(PO_TYPE p0, CString* p1);
 
     [DllImport("licenses_native", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
@@ -1738,11 +1738,11 @@ internal partial class Module1
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static extern bool ReadIniValue(BdItem* p0, BdItem* p1, BdItem* p2, BdItem* p3);
+    internal unsafe static extern bool ReadIniValue(CString* p0, CString* p1, CString* p2, CString* p3);
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe static extern BdItem* FileSpecGetFullPath(CLS_FileSystem.CFileSpec* p0, BdItem* p1);
+    internal unsafe static extern CString* FileSpecGetFullPath(CLS_FileSystem.CFileSpec* p0, CString* p1);
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
@@ -1751,11 +1751,11 @@ internal partial class Module1
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static extern bool ListFiles(BdItem* p0, CStringList* p1, BdItem* p2);
+    internal unsafe static extern bool ListFiles(CString* p0, CStringList* p1, CString* p2);
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe static extern BdItem* FileSpecGetFolder(CLS_FileSystem.CFileSpec* p0, BdItem* p1);
+    internal unsafe static extern CString* FileSpecGetFolder(CLS_FileSystem.CFileSpec* p0, CString* p1);
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
@@ -1772,7 +1772,7 @@ internal partial class Module1
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static extern bool CopyFileTo(BdItem* p0, BdItem* p1, BdItem* p2);
+    internal unsafe static extern bool CopyFileTo(CString* p0, CString* p1, CString* p2);
 
     [DllImport("licenses_native", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
@@ -1806,11 +1806,11 @@ internal partial class Module1
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe static extern BdItem* FeatureGetName(BdItem* p0, feature_info_struct* p1);
+    internal unsafe static extern CString* FeatureGetName(CString* p0, feature_info_struct* p1);
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe static extern BdItem* FeatureFormatExpiry(BdItem* p0, feature_info_struct* p1, [MarshalAs(UnmanagedType.U1)] bool p2);
+    internal unsafe static extern CString* FeatureFormatExpiry(CString* p0, feature_info_struct* p1, [MarshalAs(UnmanagedType.U1)] bool p2);
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
@@ -1847,12 +1847,12 @@ internal partial class Module1
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static extern bool FileExists(BdItem* p0);
+    internal unsafe static extern bool FileExists(CString* p0);
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static extern bool IsFileWritable(BdItem* p0);
+    internal unsafe static extern bool IsFileWritable(CString* p0);
 
     [DllImport("licenses_native", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
@@ -1877,7 +1877,7 @@ internal partial class Module1
     [DllImport("licenses_native", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe static extern int StringReverseFind(BdItem* p0, [MarshalAs(UnmanagedType.U2)] char p1);
+    internal unsafe static extern int StringReverseFind(CString* p0, [MarshalAs(UnmanagedType.U2)] char p1);
 
     [DllImport("licenses_native", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
@@ -1887,17 +1887,17 @@ internal partial class Module1
     [DllImport("licenses_native", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe static extern BdItem* StringTrimChars(BdItem* p0, char* p1);
+    internal unsafe static extern CString* StringTrimChars(CString* p0, char* p1);
 
     [DllImport("licenses_native", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe static extern BdItem* StringMakeUpper(BdItem* p0);
+    internal unsafe static extern CString* StringMakeUpper(CString* p0);
 
     [DllImport("licenses_native", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe static extern BdItem* AppendString(BdItem* p0, sbyte* p1);
+    internal unsafe static extern CString* AppendString(CString* p0, sbyte* p1);
 
     [DllImport("licenses_native", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
@@ -1906,11 +1906,11 @@ internal partial class Module1
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe static extern uint GetLicenseInfo(CSafeNetHelper* p0, BdItem* p1, BdItem* p2, license_info_struct* p3);
+    internal unsafe static extern uint GetLicenseInfo(CSafeNetHelper* p0, CString* p1, CString* p2, license_info_struct* p3);
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe static extern BdItem* FileSpecGetFileName(CLS_FileSystem.CFileSpec* p0, BdItem* p1);
+    internal unsafe static extern CString* FileSpecGetFileName(CLS_FileSystem.CFileSpec* p0, CString* p1);
 
     [DllImport("licenses_native", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
@@ -1919,7 +1919,7 @@ internal partial class Module1
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe static extern BdItem* TicketToBase64(CRmsTicket* p0, BdItem* p1);
+    internal unsafe static extern CString* TicketToBase64(CRmsTicket* p0, CString* p1);
 
     [DllImport("licenses_native", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
@@ -1933,11 +1933,11 @@ internal partial class Module1
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe static extern uint GetServerLockCode(CSafeNetHelper* p0, ServerId* p1, BdItem* p2);
+    internal unsafe static extern uint GetServerLockCode(CSafeNetHelper* p0, ServerId* p1, CString* p2);
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe static extern BdItem* GetTicketFilePath(BdItem* p0);
+    internal unsafe static extern CString* GetTicketFilePath(CString* p0);
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
@@ -1950,7 +1950,7 @@ internal partial class Module1
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe static extern CRmsTicket.Base64Error TicketFromBase64(CRmsTicket* p0, BdItem* p1);
+    internal unsafe static extern CRmsTicket.Base64Error TicketFromBase64(CRmsTicket* p0, CString* p1);
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
@@ -1962,7 +1962,7 @@ internal partial class Module1
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe static extern uint ReturnCommuterLicense(CSafeNetHelper* p0, BdItem* p1, BdItem* p2);
+    internal unsafe static extern uint ReturnCommuterLicense(CSafeNetHelper* p0, CString* p1, CString* p2);
 
     [DllImport("licenses_native", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
@@ -1971,7 +1971,7 @@ internal partial class Module1
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe static extern BdItem* GetLastErrorMessage(BdItem* p0);
+    internal unsafe static extern CString* GetLastErrorMessage(CString* p0);
 
     [DllImport("licenses_native", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
@@ -2000,7 +2000,7 @@ internal partial class Module1
     [DllImport("licenses_native", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe static extern int StringLoad(BdItem* p0, uint p1);
+    internal unsafe static extern int StringLoad(CString* p0, uint p1);
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
@@ -2008,11 +2008,11 @@ internal partial class Module1
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe static extern BdItem* ProfileGetName(CLSProfile.Profile* p0, BdItem* p1);
+    internal unsafe static extern CString* ProfileGetName(CLSProfile.Profile* p0, CString* p1);
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe static extern BdItem* ProfileGetPath(CLSProfile.Profile* p0, BdItem* p1);
+    internal unsafe static extern CString* ProfileGetPath(CLSProfile.Profile* p0, CString* p1);
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
@@ -2020,11 +2020,11 @@ internal partial class Module1
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe static extern void ProfileSetName(CLSProfile.Profile* p0, BdItem* p1);
+    internal unsafe static extern void ProfileSetName(CLSProfile.Profile* p0, CString* p1);
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe static extern void ProfileSetPath(CLSProfile.Profile* p0, BdItem* p1);
+    internal unsafe static extern void ProfileSetPath(CLSProfile.Profile* p0, CString* p1);
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
@@ -2071,7 +2071,7 @@ internal partial class Module1
     [DllImport("licenses_native", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe static extern int StringInsert(BdItem* p0, int p1, [MarshalAs(UnmanagedType.U2)] char p2);
+    internal unsafe static extern int StringInsert(CString* p0, int p1, [MarshalAs(UnmanagedType.U2)] char p2);
 
     [DllImport("licenses_native", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
@@ -2081,12 +2081,12 @@ internal partial class Module1
     [DllImport("licenses_native", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe static extern int StringFind(BdItem* p0, [MarshalAs(UnmanagedType.U2)] char p1, int p2);
+    internal unsafe static extern int StringFind(CString* p0, [MarshalAs(UnmanagedType.U2)] char p1, int p2);
 
     [DllImport("licenses_native", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe static extern int StringDelete(BdItem* p0, int p1, int p2);
+    internal unsafe static extern int StringDelete(CString* p0, int p1, int p2);
 
     [DllImport("licenses_native", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
@@ -2131,7 +2131,7 @@ internal partial class Module1
     [DllImport("licenses_native", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe static extern BdItem* AppendString(BdItem* p0, [MarshalAs(UnmanagedType.U2)] char p1);
+    internal unsafe static extern CString* AppendString(CString* p0, [MarshalAs(UnmanagedType.U2)] char p1);
 
     [DllImport("licenses_native", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
@@ -2256,7 +2256,7 @@ internal partial class Module1
     [DllImport("licenses_native", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe static extern BdItem* StringMid(BdItem* p0, BdItem* p1, int p2);
+    internal unsafe static extern CString* StringMid(CString* p0, CString* p1, int p2);
 
     [DllImport("licenses_native", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
@@ -2333,20 +2333,20 @@ internal partial class Module1
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe static extern int GetServerIndex(LicenseUtils* p0, BdItem* p1);
+    internal unsafe static extern int GetServerIndex(LicenseUtils* p0, CString* p1);
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe static extern BdItem* ExpandEnvironment(BdItem* p0, BdItem* p1);
+    internal unsafe static extern CString* ExpandEnvironment(CString* p0, CString* p1);
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static extern bool ParseVersion(BdItem* p0, BdItem* p1, int* p2);
+    internal unsafe static extern bool ParseVersion(CString* p0, CString* p1, int* p2);
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe static extern void SplitToList(BdItem* p0, CStringList* p1);
+    internal unsafe static extern void SplitToList(CString* p0, CStringList* p1);
 
     [DllImport("licenses_native", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
@@ -2355,7 +2355,7 @@ internal partial class Module1
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe static extern void FormatResourceMessage(char* p0, uint p1, int p2, BdItem* p3);
+    internal unsafe static extern void FormatResourceMessage(char* p0, uint p1, int p2, CString* p3);
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
@@ -2380,12 +2380,12 @@ internal partial class Module1
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static extern bool IsLicenseAvailable(CSafeNetHelper* p0, BdItem* p1, BdItem* p2);
+    internal unsafe static extern bool IsLicenseAvailable(CSafeNetHelper* p0, CString* p1, CString* p2);
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static extern bool IsCommuterLicense(CSafeNetHelper* p0, BdItem* p1, BdItem* p2);
+    internal unsafe static extern bool IsCommuterLicense(CSafeNetHelper* p0, CString* p1, CString* p2);
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
@@ -2408,22 +2408,22 @@ internal partial class Module1
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static extern bool XmlLoad(CXmlParser* p0, BdItem* p1);
+    internal unsafe static extern bool XmlLoad(CXmlParser* p0, CString* p1);
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static extern bool XmlGetValue(CXmlParser* p0, BdItem* p1, BdItem* p2);
+    internal unsafe static extern bool XmlGetValue(CXmlParser* p0, CString* p1, CString* p2);
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static extern bool XmlGetAttribute(CXmlParser* p0, BdItem* p1, BdItem* p2, BdItem* p3);
+    internal unsafe static extern bool XmlGetAttribute(CXmlParser* p0, CString* p1, CString* p2, CString* p3);
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
     [return: MarshalAs(UnmanagedType.U1)]
-    internal unsafe static extern bool XmlGetValues(CXmlParser* p0, BdItem* p1, CStringList* p2);
+    internal unsafe static extern bool XmlGetValues(CXmlParser* p0, CString* p1, CStringList* p2);
 
     [DllImport("licenses_native", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
@@ -2462,7 +2462,7 @@ internal partial class Module1
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe static extern BdItem* GetTimeZoneName();
+    internal unsafe static extern CString* GetTimeZoneName();
 
     [DllImport("licenses_native", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
@@ -2487,7 +2487,7 @@ internal partial class Module1
     [DllImport("licenses_native", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe static extern int StringReplace(BdItem* p0, char* p1, char* p2);
+    internal unsafe static extern int StringReplace(CString* p0, char* p1, char* p2);
 
     [DllImport("licenses_native", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
@@ -2537,7 +2537,7 @@ internal partial class Module1
     [DllImport("licenses_native", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
-    internal unsafe static extern int AfxParseURL(char* p0, uint* p1, BdItem* p2, BdItem* p3, ushort* p4);
+    internal unsafe static extern int AfxParseURL(char* p0, uint* p1, CString* p2, CString* p3, ushort* p4);
 
     [DllImport("licenses_native", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]

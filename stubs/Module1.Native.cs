@@ -85,7 +85,7 @@ internal partial class Module1
     }
 
     // ATL strings, through the string externs.
-    internal static unsafe int CompareString(BdItem* str, char* other) => StringCompare(str, other);
+    internal static unsafe int CompareString(CString* str, char* other) => StringCompare(str, other);
 
     internal static unsafe char* GetStringData(CharUnit* str) => StringGetString(str);
 
@@ -93,7 +93,7 @@ internal partial class Module1
 
     internal static unsafe char* GetStringBuffer(CharUnit* str, int minLength) => StringGetBuffer(str, minLength);
 
-    internal static unsafe void ReleaseString(BdItem* str) => DestroyString(str);
+    internal static unsafe void ReleaseString(CString* str) => DestroyString(str);
 
     internal static unsafe void CopyConstructServerId(ServerId* target, ServerId* source) => *target = *source;
 
@@ -345,7 +345,7 @@ internal partial class Module1
     {
     }
 
-    internal static unsafe bool ValidateServerName(BdItem* name) => !StringIsEmpty((CharUnit*)name);
+    internal static unsafe bool ValidateServerName(CString* name) => !StringIsEmpty((CharUnit*)name);
 
     // The native half's own dialog members; their windows are not here.
     internal static unsafe void InitCreateCleaningControls(CreateCleaningDlg* dialog)
@@ -493,7 +493,7 @@ internal partial class Module1
     {
     }
 
-    internal static unsafe void AssignStringRange(BdItem* first, BdItem* last, std.BdVectorHead* target)
+    internal static unsafe void AssignStringRange(CString* first, CString* last, std.StringVectorHead* target)
     {
     }
 

@@ -6,10 +6,10 @@ namespace std
 {
     internal struct AllocTag { }
     internal struct BaseIterator { }
-    internal struct BdVector { }
-    internal struct BdVectorHead { }
-    internal struct BdVectorIterator { }
-    internal struct BdVectorView { }
+    internal struct StringVector { }
+    internal struct StringVectorHead { }
+    internal struct StringVectorIterator { }
+    internal struct StringVectorView { }
     internal struct ByteAllocator { }
     internal struct ClientBase { }
     internal struct ClientContainer { }

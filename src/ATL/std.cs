@@ -13,16 +13,16 @@ namespace ATL
 	/// </summary>
 	[StructLayout(LayoutKind.Sequential, Size = 8)]
 	[NativeCppClass]
-	public struct BdItem
+	public struct CString
 	{
 		[SpecialName]
-		public unsafe static void CopyFrom(BdItem* A_0, BdItem* A_1)
+		public unsafe static void CopyFrom(CString* A_0, CString* A_1)
 		{
 			Module1.ConstructString(A_0, A_1);
 		}
 
 		[SpecialName]
-		public unsafe static void Destroy(BdItem* A_0)
+		public unsafe static void Destroy(CString* A_0)
 		{
 			Module1.DestroyString(A_0);
 		}
@@ -38,13 +38,13 @@ internal struct MatchingServercode
 	[SpecialName]
 	public unsafe static void CopyFrom(MatchingServercode* A_0, MatchingServercode* A_1)
 	{
-		Module1.ConstructString((ATL.BdItem*)A_0, (ATL.BdItem*)A_1);
+		Module1.ConstructString((ATL.CString*)A_0, (ATL.CString*)A_1);
 	}
 
 	[SpecialName]
 	public unsafe static void Destroy(MatchingServercode* A_0)
 	{
-		Module1.DestroyString((ATL.BdItem*)A_0);
+		Module1.DestroyString((ATL.CString*)A_0);
 	}
 
 	private long data;

@@ -103,11 +103,11 @@ public unsafe class ModuleTests
         }
     }
 
-    private static BdItem* CString(long* slot, string text)
+    private static CString* MakeCString(long* slot, string text)
     {
         fixed (char* chars = text)
         {
-            return (BdItem*)Module1.AssignServerPath((PathString*)slot, chars);
+            return (CString*)Module1.AssignServerPath((PathString*)slot, chars);
         }
     }
 
@@ -115,18 +115,18 @@ public unsafe class ModuleTests
     public void CStringsCompareAsTheirCharactersAndTheirPathLosesItsFileSpec()
     {
         long a = 0L, b = 0L, c = 0L, empty = 0L;
-        CString(&a, "alpha");
-        CString(&b, "alpha");
-        CString(&c, "beta");
-        Assert.True(Module1.AreStringsEqual((BdItem*)&a, (BdItem*)&b));
-        Assert.False(Module1.AreStringsEqual((BdItem*)&a, (BdItem*)&c));
-        Assert.True(Module1.CompareStringLess((BdItem*)&a, (BdItem*)&c));
-        Assert.False(Module1.CompareStringLess((BdItem*)&c, (BdItem*)&a));
-        Assert.False(Module1.CompareStringLess((BdItem*)&a, (BdItem*)&b));
-        Assert.True(Module1.IsServerNameValid((BdItem*)&a));
-        Assert.False(Module1.IsServerNameValid(CString(&empty, "")));
+        MakeCString(&a, "alpha");
+        MakeCString(&b, "alpha");
+        MakeCString(&c, "beta");
+        Assert.True(Module1.AreStringsEqual((CString*)&a, (CString*)&b));
+        Assert.False(Module1.AreStringsEqual((CString*)&a, (CString*)&c));
+        Assert.True(Module1.CompareStringLess((CString*)&a, (CString*)&c));
+        Assert.False(Module1.CompareStringLess((CString*)&c, (CString*)&a));
+        Assert.False(Module1.CompareStringLess((CString*)&a, (CString*)&b));
+        Assert.True(Module1.IsServerNameValid((CString*)&a));
+        Assert.False(Module1.IsServerNameValid(MakeCString(&empty, "")));
 
-        CString(&a, "C:\\Licenses\\server.lic");
+        MakeCString(&a, "C:\\Licenses\\server.lic");
         Assert.NotEqual(0, Module1.RemoveServerFileSpec((PathString*)&a));
         Assert.Equal("C:\\Licenses", new string(Module1.GetStringData((CharUnit*)&a)));
         Assert.Equal(11, Module1.GetStringLength((CharUnit*)&a));
