@@ -80,21 +80,21 @@ internal unsafe partial class Module1 {
         return 1;
     }
 
-    internal static void ReleaseStringBuffer(std.wq* a) {
-        Module1.TidyUintVector((std.ww*)a);
+    internal static void ReleaseStringBuffer(std.BoolVector* a) {
+        Module1.TidyUintVector((std.UintVector*)a);
     }
 
-    internal static int* GetIteratorElementAddress(std.wr* a, ulong _Pos) {
+    internal static int* GetIteratorElementAddress(std.IntVector* a, ulong _Pos) {
         // The first field holds the data pointer; elements are 4 bytes apart, so position 3 lies
         // 12 bytes in.
         return (int*)(*(long*)a + (long)(_Pos * 4ul));
     }
 
-    internal static void SetIteratorElement(std.wr* a, int* _Val) {
+    internal static void SetIteratorElement(std.IntVector* a, int* _Val) {
         Module1.StoreIntElement(a, _Val);
     }
 
-    internal static void DestroyIntVector(std.wr* a) {
+    internal static void DestroyIntVector(std.IntVector* a) {
         Module1.TidyIntVector(a);
     }
 
@@ -103,10 +103,10 @@ internal unsafe partial class Module1 {
     }
 
     internal static void ReleaseUintVectorBuffer(std.wt* a) {
-        Module1.TidyUintVector((std.ww*)a);
+        Module1.TidyUintVector((std.UintVector*)a);
     }
 
-    internal static std.wn* FillRangeWithValue(std.wq* a, std.wn* b, std.wm _Where, bool* _Val) {
+    internal static std.BitIterator* FillRangeWithValue(std.BoolVector* a, std.BitIterator* b, std.ConstBitIterator _Where, bool* _Val) {
         Module1.InsertBoolValues(a, b, _Where, (ulong)(0x1), _Val);
         return b;
     }
@@ -115,18 +115,18 @@ internal unsafe partial class Module1 {
         return (int**)a;
     }
 
-    internal static std.wv* CastToIteratorProxy(std.wu* a) {
-        return (std.wv*)a;
+    internal static std.IntAllocator* CastToIteratorProxy(std.wu* a) {
+        return (std.IntAllocator*)a;
     }
 
-    internal static void ValidateIntRange(std.wr* a, int* A_0, int* A_1) {
+    internal static void ValidateIntRange(std.IntVector* a, int* A_0, int* A_1) {
     }
 
-    internal static uint* GetUintVectorData(std.ww* a) {
+    internal static uint* GetUintVectorData(std.UintVector* a) {
         return *(uint**)a;
     }
 
-    internal static void DestroyUintVector(std.ww* a) {
+    internal static void DestroyUintVector(std.UintVector* a) {
         Module1.TidyUintVector(a);
     }
 
@@ -136,8 +136,8 @@ internal unsafe partial class Module1 {
     internal static void ShrinkUintStorage(std.wt* a) {
     }
 
-    internal static std.wv* CastToVectorProxy(std.wx* a) {
-        return (std.wv*)a;
+    internal static std.IntAllocator* CastToVectorProxy(std.wx* a) {
+        return (std.IntAllocator*)a;
     }
 
     internal static std.wy* CastToRangeProxy(std.wu* a) {
@@ -147,11 +147,11 @@ internal unsafe partial class Module1 {
     internal static void ResetRangeProxy(std.wu* a) {
     }
 
-    internal static void EraseIntRange(std.wr* a, int* _First, int* _Last) {
+    internal static void EraseIntRange(std.IntVector* a, int* _First, int* _Last) {
     }
 
-    internal static std.wn* AdvanceIterator(std.wn* a, long _Off) {
-        Module1.AdvanceBitIterator((std.wm*)a, _Off);
+    internal static std.BitIterator* AdvanceIterator(std.BitIterator* a, long _Off) {
+        Module1.AdvanceBitIterator((std.ConstBitIterator*)a, _Off);
         return a;
     }
 
@@ -175,14 +175,14 @@ internal unsafe partial class Module1 {
         return (std.xa*)a;
     }
 
-    internal static std.xb* CastToAllocatorBase(std.wz* a) {
-        return (std.xb*)a;
+    internal static std.UintAllocator* CastToAllocatorBase(std.wz* a) {
+        return (std.UintAllocator*)a;
     }
 
     internal static void ResetAllocatorProxy(std.wz* a) {
     }
 
-    internal static void EraseUintRange(std.ww* a, uint* _First, uint* _Last) {
+    internal static void EraseUintRange(std.UintVector* a, uint* _First, uint* _Last) {
     }
 
     internal static ulong ComputeBitmapWordCount(ulong _Count) {
@@ -191,7 +191,7 @@ internal unsafe partial class Module1 {
         return (ulong)(((_Count + 31ul) >> 5));
     }
 
-    internal static ulong GetMaxVectorSize(std.wq* a) {
+    internal static ulong GetMaxVectorSize(std.BoolVector* a) {
         return (ulong)((0x7ffffffffffffffful));
     }
 
@@ -199,22 +199,22 @@ internal unsafe partial class Module1 {
         return (std.wy*)a;
     }
 
-    internal static void SwapIteratorValues(std.wm* a, std.wm* _Right) {
+    internal static void SwapIteratorValues(std.ConstBitIterator* a, std.ConstBitIterator* _Right) {
     }
 
     internal static std.xa* CastToAllocatorProxyC(std.xc* a) {
         return (std.xa*)a;
     }
 
-    internal static std.xb* CastToAllocatorBaseC(std.xc* a) {
-        return (std.xb*)a;
+    internal static std.UintAllocator* CastToAllocatorBaseC(std.xc* a) {
+        return (std.UintAllocator*)a;
     }
 
     internal static uint** CastToUintPointerPointerAlt(std.wz* a) {
         return (uint**)a;
     }
 
-    internal static ulong GetMaxUintVectorSize(std.ww* a) {
+    internal static ulong GetMaxUintVectorSize(std.UintVector* a) {
         return (ulong)((0x3ffffffffffffffful));
     }
 
@@ -222,11 +222,11 @@ internal unsafe partial class Module1 {
         return (std.xa*)a;
     }
 
-    internal static std.xb* CastToAllocatorBaseD(std.wz* a) {
-        return (std.xb*)a;
+    internal static std.UintAllocator* CastToAllocatorBaseD(std.wz* a) {
+        return (std.UintAllocator*)a;
     }
 
-    internal static ulong GetMaxAllocatorSize(std.xb* A_0) {
+    internal static ulong GetMaxAllocatorSize(std.UintAllocator* A_0) {
         return (ulong)((0x3ffffffffffffffful));
     }
 
@@ -234,8 +234,8 @@ internal unsafe partial class Module1 {
         return (std.xa*)a;
     }
 
-    internal static std.xb* CastToAllocatorBaseE(std.xc* a) {
-        return (std.xb*)a;
+    internal static std.UintAllocator* CastToAllocatorBaseE(std.xc* a) {
+        return (std.UintAllocator*)a;
     }
 
     internal static int* ForwardIntPointer(int* _Arg) {
@@ -246,7 +246,7 @@ internal unsafe partial class Module1 {
         return _Ptr;
     }
 
-    internal static void AssignIntValue(std.wv* __unnamed000, int* _Ptr, int* a) {
+    internal static void AssignIntValue(std.IntAllocator* __unnamed000, int* _Ptr, int* a) {
         *_Ptr = *(a);
     }
 
@@ -254,24 +254,24 @@ internal unsafe partial class Module1 {
         return _Ptr;
     }
 
-    internal static void FillBoolRange(std.wn _First, std.wn _Last, bool* _Val) {
+    internal static void FillBoolRange(std.BitIterator _First, std.BitIterator _Last, bool* _Val) {
         Module1.FillBits(_First, _Last, _Val);
     }
 
-    internal static void DestroyIntRange(int* _First, int* _Last, std.wv* _Al) {
+    internal static void DestroyIntRange(int* _First, int* _Last, std.IntAllocator* _Al) {
     }
 
-    internal static void DestroyUintRange(uint* _First, uint* _Last, std.xb* _Al) {
+    internal static void DestroyUintRange(uint* _First, uint* _Last, std.UintAllocator* _Al) {
     }
 
-    internal static void ValidateUintRange(std.ww* a, uint* A_0, uint* A_1) {
+    internal static void ValidateUintRange(std.UintVector* a, uint* A_0, uint* A_1) {
     }
 
-    internal static void CopyUintRange(std.ww* a, uint* _First, uint* _Last, uint* _Dest) {
-        Module1.CopyUintElements(_First, _Last, _Dest, (std.xb*)a);
+    internal static void CopyUintRange(std.UintVector* a, uint* _First, uint* _Last, uint* _Dest) {
+        Module1.CopyUintElements(_First, _Last, _Dest, (std.UintAllocator*)a);
     }
 
-    internal static uint* AllocateUintArray(std.xb* a, ulong _Count) {
+    internal static uint* AllocateUintArray(std.UintAllocator* a, ulong _Count) {
         ulong _Dsize = _Count * 4ul;
         // Counts above this bound would overflow when multiplied by 4, so the byte size is forced
         // to the largest value and the request is left to fail in the large-block allocator
@@ -287,23 +287,23 @@ internal unsafe partial class Module1 {
         return (uint*)Module1.AllocateLargeBlock(_Dsize);
     }
 
-    internal static std.xb* IdentityAllocator(std.xb* a) {
+    internal static std.UintAllocator* IdentityAllocator(std.UintAllocator* a) {
         return a;
     }
 
-    internal static void CopyIntRange(std.wr* a, int* _First, int* _Last, int* _Dest) {
-        Module1.CopyIntElements(_First, _Last, _Dest, (std.wv*)a);
+    internal static void CopyIntRange(std.IntVector* a, int* _First, int* _Last, int* _Dest) {
+        Module1.CopyIntElements(_First, _Last, _Dest, (std.IntAllocator*)a);
     }
 
-    internal static int* CopyIntRangeReturningEnd(std.wr* a, int* _First, int* _Last, int* _Dest) {
-        return Module1.CopyIntElements(_First, _Last, _Dest, (std.wv*)a);
+    internal static int* CopyIntRangeReturningEnd(std.IntVector* a, int* _First, int* _Last, int* _Dest) {
+        return Module1.CopyIntElements(_First, _Last, _Dest, (std.IntAllocator*)a);
     }
 
-    internal static ulong GetMaxIntVectorSize(std.wr* a) {
+    internal static ulong GetMaxIntVectorSize(std.IntVector* a) {
         return (ulong)((0x3ffffffffffffffful));
     }
 
-    internal static int* AllocateIntArray(std.wv* a, ulong _Count) {
+    internal static int* AllocateIntArray(std.IntAllocator* a, ulong _Count) {
         ulong _Dsize = _Count * 4ul;
         // Same overflow guard as the uint version: a count above this bound cannot be expressed in
         // bytes once multiplied by 4.
@@ -320,45 +320,45 @@ internal unsafe partial class Module1 {
         return (int*)Module1.AllocateLargeBlock(_Dsize);
     }
 
-    internal static std.wv* IdentityIntAllocator(std.wv* a) {
+    internal static std.IntAllocator* IdentityIntAllocator(std.IntAllocator* a) {
         return a;
     }
 
-    internal static void CopyUintRangeWithTag(std.ww* a, uint* _First, uint* _Last, uint* _Dest, std.fu __unnamed003) {
-        Module1.CopyUintElements(_First, _Last, _Dest, (std.xb*)a);
+    internal static void CopyUintRangeWithTag(std.UintVector* a, uint* _First, uint* _Last, uint* _Dest, std.fu __unnamed003) {
+        Module1.CopyUintElements(_First, _Last, _Dest, (std.UintAllocator*)a);
     }
 
-    internal static ulong GetMaxIntArraySize(std.wv* A_0) {
+    internal static ulong GetMaxIntArraySize(std.IntAllocator* A_0) {
         return (ulong)((0x3ffffffffffffffful));
     }
 
-    internal static std.wv* CastToIntAllocatorProxy(std.wu* a) {
-        return (std.wv*)a;
+    internal static std.IntAllocator* CastToIntAllocatorProxy(std.wu* a) {
+        return (std.IntAllocator*)a;
     }
 
-    internal static void CopyIntRangeWithTag(std.wr* a, int* _First, int* _Last, int* _Dest, std.fu __unnamed003) {
-        Module1.CopyIntElements(_First, _Last, _Dest, (std.wv*)a);
+    internal static void CopyIntRangeWithTag(std.IntVector* a, int* _First, int* _Last, int* _Dest, std.fu __unnamed003) {
+        Module1.CopyIntElements(_First, _Last, _Dest, (std.IntAllocator*)a);
     }
 
-    internal static std.wv* CastToIntAllocatorProxyB(std.wx* a) {
-        return (std.wv*)a;
+    internal static std.IntAllocator* CastToIntAllocatorProxyB(std.wx* a) {
+        return (std.IntAllocator*)a;
     }
 
-    internal static void ValidateIteratorRange(std.wn* _First, std.wn* _Last) {
+    internal static void ValidateIteratorRange(std.BitIterator* _First, std.BitIterator* _Last) {
     }
 
-    internal static std.wn* IdentityIterator(std.wn* _It) {
+    internal static std.BitIterator* IdentityIterator(std.BitIterator* _It) {
         return _It;
     }
 
-    internal static void ReleaseIntRange(int* A_0, int* A_1, std.wv* A_2, std.fu A_3) {
+    internal static void ReleaseIntRange(int* A_0, int* A_1, std.IntAllocator* A_2, std.fu A_3) {
     }
 
-    internal static std.wn* AdvanceIteratorTagged(std.wn* _It, long __unnamed001) {
+    internal static std.BitIterator* AdvanceIteratorTagged(std.BitIterator* _It, long __unnamed001) {
         return _It;
     }
 
-    internal static void ReleaseUintRange(uint* A_0, uint* A_1, std.xb* A_2, std.fu A_3) {
+    internal static void ReleaseUintRange(uint* A_0, uint* A_1, std.UintAllocator* A_2, std.fu A_3) {
     }
 
     internal static ulong ClampAllocationCount(ulong _Count) {
@@ -387,7 +387,7 @@ internal unsafe partial class Module1 {
     internal static void ResetSpanState(std.xf* a) {
     }
 
-    internal static void ValidateIteratorOrder(std.wn* A_0, std.wn* A_1, std.AllocTag A_2) {
+    internal static void ValidateIteratorOrder(std.BitIterator* A_0, std.BitIterator* A_1, std.AllocTag A_2) {
     }
 
     internal static int* IdentityIntPointerB(int* _Ptr) {
@@ -438,7 +438,7 @@ internal unsafe partial class Module1 {
         return _Arg;
     }
 
-    internal static void AssignUintValue(std.xb* __unnamed000, uint* _Ptr, uint* a) {
+    internal static void AssignUintValue(std.UintAllocator* __unnamed000, uint* _Ptr, uint* a) {
         *_Ptr = *a;
     }
 

@@ -535,31 +535,31 @@ internal partial class Module1
     {
     }
 
-    internal static unsafe void StoreIntElement(std.wr* vector, int* value)
+    internal static unsafe void StoreIntElement(std.IntVector* vector, int* value)
     {
     }
 
-    internal static unsafe void TidyIntVector(std.wr* vector)
+    internal static unsafe void TidyIntVector(std.IntVector* vector)
     {
     }
 
-    internal static unsafe void InsertBoolValues(std.wq* vector, std.wn* result, std.wm where, ulong count, bool* value)
+    internal static unsafe void InsertBoolValues(std.BoolVector* vector, std.BitIterator* result, std.ConstBitIterator where, ulong count, bool* value)
     {
     }
 
-    internal static unsafe void TidyUintVector(std.ww* vector)
+    internal static unsafe void TidyUintVector(std.UintVector* vector)
     {
     }
 
-    internal static unsafe void AdvanceBitIterator(std.wm* iterator, long offset)
+    internal static unsafe void AdvanceBitIterator(std.ConstBitIterator* iterator, long offset)
     {
     }
 
-    internal static unsafe void FillBits(std.wn first, std.wn last, bool* value)
+    internal static unsafe void FillBits(std.BitIterator first, std.BitIterator last, bool* value)
     {
     }
 
-    internal static unsafe int* CopyIntElements(int* first, int* last, int* dest, std.wv* allocator)
+    internal static unsafe int* CopyIntElements(int* first, int* last, int* dest, std.IntAllocator* allocator)
     {
         while (first != last)
         {
@@ -568,7 +568,7 @@ internal partial class Module1
         return dest;
     }
 
-    internal static unsafe uint* CopyUintElements(uint* first, uint* last, uint* dest, std.xb* allocator) => (uint*)CopyIntElements((int*)first, (int*)last, (int*)dest, null);
+    internal static unsafe uint* CopyUintElements(uint* first, uint* last, uint* dest, std.UintAllocator* allocator) => (uint*)CopyIntElements((int*)first, (int*)last, (int*)dest, null);
 
     internal static unsafe void TidyIteratorList(std.aif* list)
     {

@@ -176,20 +176,20 @@ namespace std
     internal struct fu { }
     internal struct piecewise_construct_t { }
     internal struct random_access_iterator_tag { }
-    internal struct wm { }
-    internal struct wn { }
+    internal struct ConstBitIterator { }
+    internal struct BitIterator { }
     internal struct wp { }
-    internal struct wq { }
-    internal struct wr { }
+    internal struct BoolVector { }
+    internal struct IntVector { }
     internal struct wt { }
     internal struct wu { }
-    internal struct wv { }
-    internal struct ww { }
+    internal struct IntAllocator { }
+    internal struct UintVector { }
     internal struct wx { }
     internal struct wy { }
     internal struct wz { }
     internal struct xa { }
-    internal struct xb { }
+    internal struct UintAllocator { }
     internal struct xc { }
     internal struct xf { }
 }
