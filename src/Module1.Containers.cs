@@ -90,7 +90,7 @@ internal partial class Module1
         return (std.MapBuffer*)((void*)result);
     }
 
-    internal unsafe static int CopyPathBuffer(d.qe* _Destination, char* _Source)
+    internal unsafe static int CopyPathBuffer(PathBuffer* _Destination, char* _Source)
     {
         // The destination is treated as a 260-character buffer, so the source string must fit in
         // 259 characters plus the terminator. The wcscpy_s result is returned unchanged.

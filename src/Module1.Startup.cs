@@ -9,7 +9,7 @@ using System.Threading;
 using ATL;
 using licenses;
 using Reporting;
-using g;
+using CrtImplementationDetails;
 using std;
 
 internal partial class Module1

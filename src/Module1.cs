@@ -18,10 +18,10 @@ internal partial class Module1
     internal static int ExitStatus;
 
     [FixedAddressValueType]
-    internal static g.Progress PrimaryProgress;
+    internal static CrtImplementationDetails.Progress PrimaryProgress;
 
     [FixedAddressValueType]
-    internal static g.Progress SecondaryProgress;
+    internal static CrtImplementationDetails.Progress SecondaryProgress;
 
     [FixedAddressValueType]
     internal static int LockDepth;
@@ -30,10 +30,10 @@ internal partial class Module1
     internal static bool IsInitialized;
 
     [FixedAddressValueType]
-    internal static g.Progress TertiaryProgress;
+    internal static CrtImplementationDetails.Progress TertiaryProgress;
 
     [FixedAddressValueType]
-    internal static g.Progress QuaternaryProgress;
+    internal static CrtImplementationDetails.Progress QuaternaryProgress;
 
     /// <summary>
     /// This is the end of the exit list that begins at the field below. When begin equals end, the

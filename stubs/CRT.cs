@@ -15,7 +15,7 @@ internal struct _EXCEPTION_POINTERS { }
 
 internal enum __scrt_native_startup_state { uninitialized }
 
-namespace g
+namespace CrtImplementationDetails
 {
     internal enum Progress { NotStarted }
 }

@@ -25,8 +25,5 @@ internal struct tagSIZE { }
 internal struct tagTEXTMETRICW { }
 internal struct tagVARIANT { }
 
-namespace d
-{
-    /// <summary>A MAX_PATH (260-character) path buffer.</summary>
-    internal struct qe { }
-}
+/// <summary>A MAX_PATH (260-character) path buffer.</summary>
+internal struct PathBuffer { }

@@ -93,13 +93,13 @@ public unsafe class ModuleTests
         char* buffer = stackalloc char[260];
         fixed (char* path = "C:\\Licenses\\profile.xml")
         {
-            Assert.Equal(0, Module1.CopyPathBuffer((d.qe*)buffer, path));
+            Assert.Equal(0, Module1.CopyPathBuffer((PathBuffer*)buffer, path));
         }
         Assert.NotEqual(0, Module1.RemoveFileSpec(buffer));
         Assert.Equal("C:\\Licenses", new string(buffer));
         fixed (char* tooLong = new string('a', 260))
         {
-            Assert.Equal(34, Module1.CopyPathBuffer((d.qe*)buffer, tooLong));
+            Assert.Equal(34, Module1.CopyPathBuffer((PathBuffer*)buffer, tooLong));
         }
     }
 
