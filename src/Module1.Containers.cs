@@ -187,7 +187,7 @@ internal partial class Module1
     {
     }
 
-    internal unsafe static std.ListIteratorAlt* ReturnQgPointer(std.ListIteratorAlt* _Val)
+    internal unsafe static std.ListIteratorAlt* ReturnListIteratorAltPointer(std.ListIteratorAlt* _Val)
     {
         return _Val;
     }
@@ -243,7 +243,7 @@ internal partial class Module1
     /// Iterators compare equal only when their first 8 bytes, the stored node address, are equal.
     /// The other iterator fields play no part.
     /// </summary>
-    internal unsafe static bool IsNotEqualOt(std.IteratorPair* iterator, std.IteratorPair* _Right)
+    internal unsafe static bool IsNotEqualIteratorPair(std.IteratorPair* iterator, std.IteratorPair* _Right)
     {
         return *(long*)iterator != *(long*)_Right;
     }
@@ -279,12 +279,12 @@ internal partial class Module1
         return allocator;
     }
 
-    internal unsafe static bool IsEqualOt(std.IteratorPair* iterator, std.IteratorPair* _Right)
+    internal unsafe static bool IsEqualIteratorPair(std.IteratorPair* iterator, std.IteratorPair* _Right)
     {
         return *(long*)iterator == *(long*)_Right;
     }
 
-    internal unsafe static ConfigureServerDetails** GetOtHeadPointer(std.IteratorPair* iterator)
+    internal unsafe static ConfigureServerDetails** GetIteratorPairHeadPointer(std.IteratorPair* iterator)
     {
         return (ConfigureServerDetails**)(*(long*)iterator + 16L);
     }
@@ -292,12 +292,12 @@ internal partial class Module1
     /// <summary>
     /// Returns the same element limit that AllocateListBuffer24 checks before it multiplies by 24.
     /// </summary>
-    internal unsafe static ulong GetMaxSizeGw(std.SizeTraits* traits)
+    internal unsafe static ulong GetSizeTraitsMaxSize(std.SizeTraits* traits)
     {
         return 768614336404564650UL;
     }
 
-    internal unsafe static ulong GetMaxSizeOw(std.ForwardContainer* container)
+    internal unsafe static ulong GetForwardContainerMaxSize(std.ForwardContainer* container)
     {
         return 768614336404564650UL;
     }
@@ -662,7 +662,7 @@ internal partial class Module1
         return (std.StringVectorIterator*)((void*)view);
     }
 
-    internal unsafe static std.ProfileVectorHead* ReturnRbPointer(std.ProfileVectorHead* _Val)
+    internal unsafe static std.ProfileVectorHead* ReturnProfileVectorHeadPointer(std.ProfileVectorHead* _Val)
     {
         return _Val;
     }
@@ -952,7 +952,7 @@ internal partial class Module1
         return null;
     }
 
-    internal unsafe static std.PassThroughRef* ReturnGjPointer(std.PassThroughRef* reference)
+    internal unsafe static std.PassThroughRef* ReturnPassThroughRefPointer(std.PassThroughRef* reference)
     {
         return reference;
     }
@@ -1200,7 +1200,7 @@ internal partial class Module1
     /// Only the node address returned by EmplaceOptionNode is kept; the rest of the target iterator is left
     /// unchanged.
     /// </summary>
-    internal unsafe static std.SetIterator* EmplaceSetGFromOption(std.SetContainerRef* container, std.SetIterator* target, CLicenseOption* _Keyval)
+    internal unsafe static std.SetIterator* EmplaceSetIteratorFromOption(std.SetContainerRef* container, std.SetIterator* target, CLicenseOption* _Keyval)
     {
         *(long*)target = (long)EmplaceOptionNode(container, _Keyval);
         return target;
@@ -1235,7 +1235,7 @@ internal partial class Module1
         return pair;
     }
 
-    internal unsafe static std.PassThroughRef* ReturnGjRef(std.PassThroughRef* reference)
+    internal unsafe static std.PassThroughRef* ReturnPassThroughRefRef(std.PassThroughRef* reference)
     {
         return reference;
     }
@@ -1291,12 +1291,12 @@ internal partial class Module1
         return _Arg;
     }
 
-    internal unsafe static std.PassThroughRef* ReturnGjArg(std.PassThroughRef* _Arg)
+    internal unsafe static std.PassThroughRef* ReturnPassThroughRefArg(std.PassThroughRef* _Arg)
     {
         return _Arg;
     }
 
-    internal unsafe static std.SetIterator* ReturnSetGArg(std.SetIterator* _Arg)
+    internal unsafe static std.SetIterator* ReturnSetIteratorArg(std.SetIterator* _Arg)
     {
         return _Arg;
     }
@@ -1306,7 +1306,7 @@ internal partial class Module1
         return _Arg;
     }
 
-    internal unsafe static std.SetIterator* ReturnSetGRef(std.SetIterator* _Arg)
+    internal unsafe static std.SetIterator* ReturnSetIteratorRef(std.SetIterator* _Arg)
     {
         return _Arg;
     }
@@ -1374,7 +1374,7 @@ internal partial class Module1
         return (std.SetAllocator*)((void*)view);
     }
 
-    internal unsafe static std.PassThroughRef* ReturnGjExact(std.PassThroughRef* reference, std._Exact_args_t exactArgs)
+    internal unsafe static std.PassThroughRef* ReturnPassThroughRefExact(std.PassThroughRef* reference, std._Exact_args_t exactArgs)
     {
         return reference;
     }

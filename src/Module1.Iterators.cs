@@ -876,7 +876,7 @@ internal partial class Module1
         return (std.VlPointer*)self;
     }
 
-    unsafe internal static std.StringIterator* ResetUyIterator(std.StringIterator* self)
+    unsafe internal static std.StringIterator* ResetStringIterator(std.StringIterator* self)
     {
         *(long*)self = 0L;
         return self;
@@ -945,7 +945,7 @@ internal partial class Module1
         return (std.VtBuffer*)self;
     }
 
-    unsafe internal static std.StringIterator* InitUyFromNode(std.StringIterator* self, std.VkNode* _Pnode, std.VlPointer* _Plist)
+    unsafe internal static std.StringIterator* InitStringIteratorFromNode(std.StringIterator* self, std.VkNode* _Pnode, std.VlPointer* _Plist)
     {
         *(long*)self = (long)_Pnode;
         return self;
@@ -966,7 +966,7 @@ internal partial class Module1
         return (std.VvBuffer*)self;
     }
 
-    unsafe internal static std.ListIteratorAlt2* InitUzFromNode(std.ListIteratorAlt2* self, std.VoNode* _Pnode, std.VpPointer* _Plist)
+    unsafe internal static std.ListIteratorAlt2* InitListIteratorAlt2FromNode(std.ListIteratorAlt2* self, std.VoNode* _Pnode, std.VpPointer* _Plist)
     {
         *(long*)self = (long)_Pnode;
         return self;
@@ -1263,12 +1263,12 @@ internal partial class Module1
         return _Arg;
     }
 
-    unsafe internal static bool CompareUyNotEqual(std.StringIterator* self, std.StringIterator* _Right)
+    unsafe internal static bool CompareStringIteratorNotEqual(std.StringIterator* self, std.StringIterator* _Right)
     {
         return (byte)(*(long*)self == *(long*)_Right ? 1 : 0) == 0;
     }
 
-    unsafe internal static bool CompareUyEqual(std.StringIterator* self, std.StringIterator* _Right)
+    unsafe internal static bool CompareStringIteratorEqual(std.StringIterator* self, std.StringIterator* _Right)
     {
         return (byte)(*(long*)self == *(long*)_Right ? 1 : 0) != 0;
     }
@@ -1284,7 +1284,7 @@ internal partial class Module1
         return target;
     }
 
-    unsafe internal static CString* GetUyStringData(std.StringIterator* self)
+    unsafe internal static CString* GetStringIteratorData(std.StringIterator* self)
     {
         return (CString*)(*(long*)self + 16L);
     }
@@ -1302,7 +1302,7 @@ internal partial class Module1
     /// Must stay consistent with CompareStringLess, because the sort and the lexicographic range
     /// comparison both depend on the same strict order.
     /// </summary>
-    unsafe internal static bool CompareWdLess(std.LessCompare* self, CString* _Left, CString* _Right)
+    unsafe internal static bool LessCompareStrings(std.LessCompare* self, CString* _Left, CString* _Right)
     {
         return (byte)(StringCompare(_Left, StringGetString((CharUnit*)_Right)) < 0 ? 1 : 0) != 0;
     }

@@ -96,7 +96,7 @@ internal partial class Module1
     internal static unsafe void* AllocateBytes(ulong _Bytes) => AllocateMemory(_Bytes);
 
     [SpecialName]
-    internal static unsafe std.PassThroughRef* AssignGj(std.PassThroughRef* self, std.PassThroughRef* other) => self;
+    internal static unsafe std.PassThroughRef* AssignPassThroughRef(std.PassThroughRef* self, std.PassThroughRef* other) => self;
 
     internal static unsafe CRuntimeClass* GetDialogRuntimeClass() => GetThisRuntimeClass();
 
