@@ -432,7 +432,7 @@ internal partial class Module1
     {
         long nIDResource2 = (long)((ulong)((ushort)nIDResource));
         // Resource type 2 is passed to AfxFindResourceHandle when the bitmap is looked up.
-        return GdiAttach((CGdiObject*)((void*)bitmap), (void*)LoadBitmapW(AfxFindResourceHandle((char*)nIDResource2, (char*)2L), (char*)nIDResource2));
+        return GdiAttach((CGdiObject*)bitmap, LoadBitmapW(AfxFindResourceHandle((char*)nIDResource2, (char*)2L), (char*)nIDResource2));
     }
 
     internal unsafe static void* AllocateRaw(ulong nSize)
@@ -589,12 +589,12 @@ internal partial class Module1
 
     internal unsafe static ATL.CString** GetStringVectorArray(std.StringVector* vector)
     {
-        return (ATL.CString**)((void*)vector);
+        return (ATL.CString**)vector;
     }
 
     internal unsafe static std.StringVectorHead* ToStringVectorHead(std.StringVector* vector)
     {
-        return (std.StringVectorHead*)((void*)vector);
+        return (std.StringVectorHead*)vector;
     }
 
     internal unsafe static void NoOpDestroyStringVector(std.StringVector* vector)
@@ -609,12 +609,12 @@ internal partial class Module1
 
     internal unsafe static void RangeAssignDequeContainer(std.DequeContainer* container, CLSProfile.ProfileInfo* _First, CLSProfile.ProfileInfo* _Last)
     {
-        AssignProfileRange(_First, _Last, (std.ProfileVectorIterator*)((void*)container));
+        AssignProfileRange(_First, _Last, (std.ProfileVectorIterator*)container);
     }
 
     internal unsafe static void RangeAssignStringContainer(std.StdBuffer* buffer, ATL.CString* _First, ATL.CString* _Last)
     {
-        AssignStringRange(_First, _Last, (std.StringVectorHead*)((void*)buffer));
+        AssignStringRange(_First, _Last, (std.StringVectorHead*)buffer);
     }
 
     internal unsafe static std.ProfileVectorHead* ToProfileVectorHeadFromViewAlt(std.ProfileVectorView* view)
@@ -629,17 +629,17 @@ internal partial class Module1
 
     internal unsafe static std.StringVectorHead* ToStringVectorHeadFromView(std.StringVectorView* view)
     {
-        return (std.StringVectorHead*)((void*)view);
+        return (std.StringVectorHead*)view;
     }
 
     internal unsafe static ATL.CString** GetStringVectorArrayView(std.StringVector* vector)
     {
-        return (ATL.CString**)((void*)vector);
+        return (ATL.CString**)vector;
     }
 
     internal unsafe static std.StringVectorIterator* ToStringVectorIterator(std.StringVector* vector)
     {
-        return (std.StringVectorIterator*)((void*)vector);
+        return (std.StringVectorIterator*)vector;
     }
 
     internal unsafe static std.DequeNode* CreateDequeNode(std.DequeAllocator* allocator)
@@ -649,17 +649,17 @@ internal partial class Module1
 
     internal unsafe static std.StringVectorIterator* ToStringVectorIteratorFromView(std.StringVectorView* view)
     {
-        return (std.StringVectorIterator*)((void*)view);
+        return (std.StringVectorIterator*)view;
     }
 
     internal unsafe static std.StringVectorIterator* ToStringVectorIteratorFromVector(std.StringVector* vector)
     {
-        return (std.StringVectorIterator*)((void*)vector);
+        return (std.StringVectorIterator*)vector;
     }
 
     internal unsafe static std.StringVectorIterator* ToStringVectorIteratorFromViewAlt(std.StringVectorView* view)
     {
-        return (std.StringVectorIterator*)((void*)view);
+        return (std.StringVectorIterator*)view;
     }
 
     internal unsafe static std.ProfileVectorHead* ReturnProfileVectorHeadPointer(std.ProfileVectorHead* _Val)
@@ -709,7 +709,7 @@ internal partial class Module1
 
     internal unsafe static CFont* GetFontFromHandle(HFONT__* hFont)
     {
-        return (CFont*)GdiFromHandle((void*)hFont);
+        return (CFont*)GdiFromHandle(hFont);
     }
 
     internal unsafe static int CreateDirectory(char* lpPathName, _SECURITY_ATTRIBUTES* lpSecurityAttributes)
@@ -734,7 +734,7 @@ internal partial class Module1
 
     internal unsafe static void ResetLicListCtrl(CLicListCtrl* list)
     {
-        DestroyMfcList((CMFCListCtrl*)((void*)list));
+        DestroyMfcList((CMFCListCtrl*)list);
     }
 
     internal unsafe static AFX_MSGMAP* GetDrillDownMessageMap(CLicenseDrillDownDlg* dialog)
@@ -1057,7 +1057,7 @@ internal partial class Module1
 
     internal unsafe static std.SetIteratorBase* ClearSetIteratorBase(std.SetIteratorBase* iterator)
     {
-        ResetSetIterator((std.SetIteratorClear*)((void*)iterator));
+        ResetSetIterator((std.SetIteratorClear*)iterator);
         return iterator;
     }
 
@@ -1313,7 +1313,7 @@ internal partial class Module1
 
     internal unsafe static std.SetIteratorBase* ClearSetBaseAndReturn(std.SetIteratorBase* iterator)
     {
-        ReleaseSetIterator((std.SetIteratorClear*)((void*)iterator));
+        ReleaseSetIterator((std.SetIteratorClear*)iterator);
         return iterator;
     }
 
@@ -1350,7 +1350,7 @@ internal partial class Module1
 
     internal unsafe static std.SetIterator* ClearSetIteratorAndReturn(std.SetIterator* iterator)
     {
-        ReleaseSetIterator((std.SetIteratorClear*)((void*)iterator));
+        ReleaseSetIterator((std.SetIteratorClear*)iterator);
         return iterator;
     }
 
@@ -1466,7 +1466,7 @@ internal partial class Module1
 
     internal unsafe static void ReleaseSharedMutex(LicSharedMutex* mutex)
     {
-        DestroyMutex((LicMutex*)((void*)mutex));
+        DestroyMutex((LicMutex*)mutex);
     }
 
     /// <summary>

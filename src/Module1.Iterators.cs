@@ -259,7 +259,7 @@ internal partial class Module1
 
     unsafe internal static std.ListNode2* CreateListHead(std.ListHead2* self)
     {
-        return BuyListNode((std.ListHead2*)self, 0L, 0L);
+        return BuyListNode(self, 0L, 0L);
     }
 
     unsafe internal static std.SetBase* GetSetHeaderView(std.SetHeader* self)
@@ -953,7 +953,7 @@ internal partial class Module1
 
     unsafe internal static std.VkNode* AllocateVmHead(std.VmHeader* self)
     {
-        return BuyVmNode((std.VmHeader*)self, 0L, 0L);
+        return BuyVmNode(self, 0L, 0L);
     }
 
     unsafe internal static std.VpPointer* GetVuSentinelView(std.VuHeader* self)
@@ -974,7 +974,7 @@ internal partial class Module1
 
     unsafe internal static std.VoNode* AllocateVqHead(std.VqHeader* self)
     {
-        return BuyVqNode((std.VqHeader*)self, 0L, 0L);
+        return BuyVqNode(self, 0L, 0L);
     }
 
     /// <summary>
@@ -1225,7 +1225,7 @@ internal partial class Module1
     unsafe internal static void SortVdRange(std.VdRange* self)
     {
         std.LessCompare comparer = default(std.LessCompare);
-        SortRange((std.VdRange*)self, comparer);
+        SortRange(self, comparer);
     }
 
     /// <summary>
@@ -1234,7 +1234,7 @@ internal partial class Module1
     /// </summary>
     unsafe internal static bool CompareStringLess(CString* str1, CString* str2)
     {
-        return (byte)(StringCompare(str1, StringGetString((CharUnit*)str2)) < 0 ? 1 : 0) != 0;
+        return StringCompare(str1, StringGetString((CharUnit*)str2)) < 0;
     }
 
     /// <summary>
@@ -1291,7 +1291,7 @@ internal partial class Module1
 
     unsafe internal static void InsertVdRange(std.VdRange* self, std.VbIterator _Where, std.VdRange* _Right, std.VbIterator _First, std.VbIterator _Last, ulong _Count)
     {
-        SpliceVdRange((std.VdRange*)self, _Where, _Right, _First, _Last, _Count);
+        SpliceVdRange(self, _Where, _Right, _First, _Last, _Count);
     }
 
     unsafe internal static void ClearVcRange(std.VcIterator* _First, std.VcIterator* _Last)
@@ -1304,7 +1304,7 @@ internal partial class Module1
     /// </summary>
     unsafe internal static bool LessCompareStrings(std.LessCompare* self, CString* _Left, CString* _Right)
     {
-        return (byte)(StringCompare(_Left, StringGetString((CharUnit*)_Right)) < 0 ? 1 : 0) != 0;
+        return StringCompare(_Left, StringGetString((CharUnit*)_Right)) < 0;
     }
 
     unsafe internal static void AssignVtStringRef(std.VtBuffer* allocator, CString* _Ptr, CString* value)

@@ -107,7 +107,7 @@ internal unsafe partial class Module1 {
     }
 
     internal static std.BitIterator* FillRangeWithValue(std.BoolVector* a, std.BitIterator* b, std.ConstBitIterator _Where, bool* _Val) {
-        Module1.InsertBoolValues(a, b, _Where, (ulong)(0x1), _Val);
+        Module1.InsertBoolValues(a, b, _Where, 1ul, _Val);
         return b;
     }
 
@@ -476,7 +476,7 @@ internal unsafe partial class Module1 {
 
     internal static int GetServerCodeEditStyleFlag(CServerCodeEditCtl* a) {
         // Keeps just the 0x800 bit of the window style; any non-zero result means the bit is set.
-        return ((int)Module1.WindowGetStyle((CWnd*)a)) & (0x800);
+        return (int)Module1.WindowGetStyle((CWnd*)a) & 0x800;
     }
 
     internal static AFX_MSGMAP* GetServerCodeEditMessageMap(CServerCodeEditCtl* a) {
@@ -511,7 +511,7 @@ internal unsafe partial class Module1 {
                 {
                     // The default result is narrowed to int before being widened back, so only its
                     // low 32 bits are returned.
-                    lResult = (int)(Module1.WindowDefProc((CWnd*)a, message, wParam, lParam));
+                    lResult = (int)Module1.WindowDefProc((CWnd*)a, message, wParam, lParam);
                     break;
                 }
         }
@@ -528,7 +528,7 @@ internal unsafe partial class Module1 {
 
     internal static void ClearUintArray(CUIntArray* a) {
         // Removing from index 0 with count -1 clears the whole array.
-        Module1.UIntArraySetSize(a, (long)(0x0), (long)((-1)));
+        Module1.UIntArraySetSize(a, 0L, -1L);
     }
 
     internal static int HRESULT_FROM_WIN32(uint x) {
@@ -567,7 +567,7 @@ internal unsafe partial class Module1 {
         int hr = (0x0);
         // A zero return from InitCriticalSection means the critical section could not be set up; the thread's last
         // Win32 error is then turned into an HRESULT with the same rule as HRESULT_FROM_WIN32.
-        if (Module1.InitCriticalSection((_RTL_CRITICAL_SECTION*)(a), (0x0u), (0x0u)) == (0x0)) {
+        if (Module1.InitCriticalSection((_RTL_CRITICAL_SECTION*)a, 0u, 0u) == 0) {
             dwLastError = Module1.GetLastError();
             uint errorResult;
             if ((int)dwLastError <= 0x0) {
