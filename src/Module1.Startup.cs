@@ -41,8 +41,7 @@ internal partial class Module1
 	internal unsafe static void* DeleteMessageStartLine(CWebAlertsDlg.MessageStartLine* a, uint A_0)
 	{
 		Module1.FreeMessageItemHandle((aid*)a);
-		bool flag = (A_0 & 1u) != 0u;
-		if (flag)
+		if ((A_0 & 1u) != 0u)
 		{
 			Module1.delete((void*)a, 16ul);
 		}
@@ -183,8 +182,7 @@ internal partial class Module1
 	internal unsafe static void* DeleteWebUtilsParams(WebUtils.WebUtilsParams* a, uint A_0)
 	{
 		Module1.DestroyWebUtilsParams(a);
-		bool flag = (A_0 & 1u) != 0u;
-		if (flag)
+		if ((A_0 & 1u) != 0u)
 		{
 			Module1.delete((void*)a, 192ul);
 		}
@@ -203,8 +201,7 @@ internal partial class Module1
 	internal unsafe static void CloseWebUtilsHandle(WebUtils* a, void** handle)
 	{
 		ulong num = (ulong)(*(long*)handle);
-		bool flag = num != 0ul;
-		if (flag)
+		if (num != 0ul)
 		{
 			Module1.CloseHandle((void*)num);
 			*(long*)handle = 0L;
@@ -300,8 +297,7 @@ internal partial class Module1
 	/// </summary>
 	internal static void ThrowIfComFailed(int hr)
 	{
-		bool flag = hr < 0;
-		if (flag)
+		if (hr < 0)
 		{
 			Module1._com_issue_error(hr);
 		}
@@ -314,8 +310,7 @@ internal partial class Module1
 		// memory.
 		Module1.VariantInit((tagVARIANT*)a);
 		int num = Module1.VariantCopy((tagVARIANT*)a, (tagVARIANT*)varSrc);
-		bool flag = num < 0;
-		if (flag)
+		if (num < 0)
 		{
 			Module1._com_issue_error(num);
 		}
@@ -351,9 +346,8 @@ internal partial class Module1
 	/// </summary>
 	internal static double NormalizeOleDateCeil(double date)
 	{
-		bool flag = date <= -5.787037037037037E-06;
 		double result;
-		if (flag)
+		if (date <= -5.787037037037037E-06)
 		{
 			double num = Math.Ceiling(date);
 			result = num - (date - num);
@@ -371,9 +365,8 @@ internal partial class Module1
 	/// </summary>
 	internal static double NormalizeOleDateFloor(double f)
 	{
-		bool flag = f <= -5.787037037037037E-06;
 		double result;
-		if (flag)
+		if (f <= -5.787037037037037E-06)
 		{
 			double num = Math.Floor(f);
 			result = num - f + num;
@@ -521,8 +514,7 @@ internal partial class Module1
 	{
 		Module1._exit_callback();
 		Module1.IsPerProcessInitialized = false;
-		bool flag = Module1.IsNativeCrtInitialized;
-		if (flag)
+		if (Module1.IsNativeCrtInitialized)
 		{
 			Module1._cexit();
 			Module1.__scrt_current_native_startup_state = __scrt_native_startup_state.uninitialized;
@@ -541,8 +533,7 @@ internal partial class Module1
 	[ReliabilityContract(Consistency.WillNotCorruptState, Cer.Success)]
 	internal static void OnModuleUnloading(object A_0, EventArgs A_1)
 	{
-		bool flag = Module1.LockDepth != 0;
-		if (flag)
+		if (Module1.LockDepth != 0)
 		{
 			bool flag2 = Interlocked.Exchange(ref Module1.ExitStatus, 1) == 0;
 			if (flag2)
@@ -684,9 +675,8 @@ internal partial class Module1
 	[DebuggerStepThrough]
 	internal unsafe static ValueType GetStoredValue()
 	{
-		bool flag = Module1.PointerStore != null;
 		ValueType result;
-		if (flag)
+		if (Module1.PointerStore != null)
 		{
 			GCHandle gchandle = GCHandle.FromIntPtr((IntPtr)Module1.PointerStore);
 			result = gchandle;
@@ -718,8 +708,7 @@ internal partial class Module1
 	[SecurityCritical]
 	internal static void IncrementScopeCount()
 	{
-		bool flag = !Module1.HasStoredValue();
-		if (flag)
+		if (!Module1.HasStoredValue())
 		{
 			Module1.SetStoredValue(new object());
 			Module1.PointerCount = 0;
@@ -735,8 +724,7 @@ internal partial class Module1
 		// At zero FreeStoredValueHandle runs. Calls must pair with IncrementScopeCount or the count goes negative.
 		int num = Module1.PointerCount;
 		Module1.PointerCount = num - 1;
-		bool flag = Module1.PointerCount == 0;
-		if (flag)
+		if (Module1.PointerCount == 0)
 		{
 			Module1.FreeStoredValueHandle();
 		}
@@ -762,8 +750,7 @@ internal partial class Module1
 	internal static bool TryLockStoredValue()
 	{
 		bool result = false;
-		bool flag = Module1.HasStoredValue();
-		if (flag)
+		if (Module1.HasStoredValue())
 		{
 			Module1.LockStoredValue();
 			result = true;
@@ -777,8 +764,7 @@ internal partial class Module1
 	internal static bool TryUnlockStoredValue()
 	{
 		bool result = false;
-		bool flag = Module1.HasStoredValue();
-		if (flag)
+		if (Module1.HasStoredValue())
 		{
 			Module1.UnlockStoredValue();
 			result = true;
@@ -806,15 +792,13 @@ internal partial class Module1
 	[DebuggerStepThrough]
 	internal unsafe static int _initatexit_m()
 	{
-		bool flag = true;
 		int result = 0;
-		bool flag2 = Module1.EnsureStoredValueExists() == flag;
-		if (flag2)
+		if (Module1.EnsureStoredValueExists())
 		{
 			// 256 bytes hold 32 eight-byte entries, hence the size of 32. Begin equals end, so the
 			// list starts empty. It returns 0 when no stored object exists.
 			IntPtr intPtr = Marshal.AllocHGlobal(256);
-			Module1.__onexitbegin_m = (delegate*<void>*)Module1.EncodePointer(intPtr.ToPointer());
+			Module1.__onexitbegin_m = Module1.EncodePointer(intPtr.ToPointer());
 			Module1.__onexitend_m = Module1.__onexitbegin_m;
 			Module1.__exit_list_size_m = 32ul;
 			result = 1;
@@ -826,9 +810,7 @@ internal partial class Module1
 	[DebuggerStepThrough]
 	internal unsafe static int _initatexit_app_domain()
 	{
-		bool flag = true;
-		bool flag2 = Module1.EnsureStoredValueExists() == flag;
-		if (flag2)
+		if (Module1.EnsureStoredValueExists())
 		{
 			// Same 32-entry table as _initatexit_m, but 1 is returned even when no table was made.
 			IntPtr intPtr = Marshal.AllocHGlobal(256);
